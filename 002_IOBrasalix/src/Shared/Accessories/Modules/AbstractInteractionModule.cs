@@ -1,0 +1,82 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using Android.Runtime;
+using Java.Interop;
+using IO.Brasalix.Transactions.Actionresponse;
+using IO.Brasalix.Transactions;
+
+namespace IO.Brasalix.Shared.Accessories.Modules
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.brasalix.shared.accessories.modules']/class[@name='AbstractInteractionModule']"
+	[global::Android.Runtime.Register ("io/brasalix/shared/accessories/modules/AbstractInteractionModule", DoNotGenerateAcw=true)]
+	public abstract class AbstractInteractionModule : global::IO.Brasalix.Shared.Accessories.Modules.AbstractModule {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/brasalix/shared/accessories/modules/AbstractInteractionModule", typeof (AbstractInteractionModule));
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AbstractInteractionModule (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.brasalix.shared.accessories.modules']/class[@name='AbstractInteractionModule']/method[@name='continueWithAction' and count(parameter)=2 and parameter[1][@type='io.brasalix.transactions.TransactionAction'] and parameter[2][@type='io.brasalix.transactions.actionresponse.TransactionActionResponse']]"
+		[Register ("continueWithAction", "(Lio/brasalix/transactions/TransactionAction;Lio/brasalix/transactions/actionresponse/TransactionActionResponse;)V", "GetContinueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_Handler")]
+		public unsafe virtual void ContinueWithAction (global::IO.Brasalix.Transactions.TransactionAction? p0, global::IO.Brasalix.Transactions.Actionresponse.TransactionActionResponse? p1)
+		{
+			const string __id = "continueWithAction.(Lio/brasalix/transactions/TransactionAction;Lio/brasalix/transactions/actionresponse/TransactionActionResponse;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
+			}
+		}
+
+		#region Abstract Method Implementation Helpers
+
+		internal static new nint class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		static Delegate? cb_continueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_;
+		static Delegate GetContinueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_Handler ()
+		{
+			if (cb_continueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_ == null)
+				cb_continueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_ContinueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_);
+			return cb_continueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_;
+		}
+
+		[System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (System.Runtime.InteropServices.CallingConvention.Winapi)]
+		static void n_ContinueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Brasalix.Shared.Accessories.Modules.AbstractInteractionModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactions.TransactionAction>(native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactions.Actionresponse.TransactionActionResponse> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			__this.ContinueWithAction (p0, p1);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,139 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Brasalix.Transactionprovider {
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']"
+	[global::Android.Runtime.Register ("io/brasalix/transactionprovider/CardProcessDetailsStateDetails", DoNotGenerateAcw=true)]
+	public sealed class CardProcessDetailsStateDetails : global::Java.Lang.Enum {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/brasalix/transactionprovider/CardProcessDetailsStateDetails", typeof (CardProcessDetailsStateDetails));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']/field[@name='ABORTED']"
+		[Register ("ABORTED")]
+		public static global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails Aborted {
+			get {
+				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails> (_members.StaticFields.GetObjectValue ("ABORTED.Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']/field[@name='COMPLETED']"
+		[Register ("COMPLETED")]
+		public static global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails Completed {
+			get {
+				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails> (_members.StaticFields.GetObjectValue ("COMPLETED.Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']/field[@name='CONNECTING_TO_ACCESSORY']"
+		[Register ("CONNECTING_TO_ACCESSORY")]
+		public static global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails ConnectingToAccessory {
+			get {
+				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails> (_members.StaticFields.GetObjectValue ("CONNECTING_TO_ACCESSORY.Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']/field[@name='CONNECTING_TO_ACCESSORY_CHECKING_FOR_UPDATE']"
+		[Register ("CONNECTING_TO_ACCESSORY_CHECKING_FOR_UPDATE")]
+		public static global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails ConnectingToAccessoryCheckingForUpdate {
+			get {
+				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails> (_members.StaticFields.GetObjectValue ("CONNECTING_TO_ACCESSORY_CHECKING_FOR_UPDATE.Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']/field[@name='CONNECTING_TO_ACCESSORY_UPDATING']"
+		[Register ("CONNECTING_TO_ACCESSORY_UPDATING")]
+		public static global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails ConnectingToAccessoryUpdating {
+			get {
+				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails> (_members.StaticFields.GetObjectValue ("CONNECTING_TO_ACCESSORY_UPDATING.Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']/field[@name='CONNECTING_TO_ACCESSORY_WAITING_FOR_READER']"
+		[Register ("CONNECTING_TO_ACCESSORY_WAITING_FOR_READER")]
+		public static global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails ConnectingToAccessoryWaitingForReader {
+			get {
+				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails> (_members.StaticFields.GetObjectValue ("CONNECTING_TO_ACCESSORY_WAITING_FOR_READER.Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']/field[@name='FAILED']"
+		[Register ("FAILED")]
+		public static global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails Failed {
+			get {
+				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails> (_members.StaticFields.GetObjectValue ("FAILED.Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']/field[@name='INITIALIZED']"
+		[Register ("INITIALIZED")]
+		public static global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails Initialized {
+			get {
+				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails> (_members.StaticFields.GetObjectValue ("INITIALIZED.Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']/field[@name='WAITING_FOR_CARD_PRESENTATION']"
+		[Register ("WAITING_FOR_CARD_PRESENTATION")]
+		public static global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails WaitingForCardPresentation {
+			get {
+				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails> (_members.StaticFields.GetObjectValue ("WAITING_FOR_CARD_PRESENTATION.Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "Required to preserve ABI.")]
+		internal CardProcessDetailsStateDetails (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;", "")]
+		public static unsafe global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails ValueOf (string p0)
+		{
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;", __args);
+				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.brasalix.transactionprovider']/enum[@name='CardProcessDetailsStateDetails']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;", "")]
+		public static unsafe global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails[] Values ()
+		{
+			const string __id = "values.()[Lio/brasalix/transactionprovider/CardProcessDetailsStateDetails;";
+			try {
+				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod (__id, null);
+				return (global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails[]) JNIEnv.GetArray (__result.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::IO.Brasalix.Transactionprovider.CardProcessDetailsStateDetails));
+			} finally {
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
+}
