@@ -4,8 +4,6 @@ using Java.Interop;
 
 using Android.Content;
 using Android.OS;
-using Android.Speech;
-using Android.Views.Accessibility;
 using Java.IO;
 using Java.Lang;
 

@@ -2,8 +2,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Lang.Ref;
-using Java.Lang.Reflect;
 
 namespace IO.Brasalix.Shared.Transactionprovider
 {

@@ -105,7 +105,7 @@ namespace IO.Brasalix.Specs.Emv
         /// separately takes three round trips to the same Java object.
         /// </summary>
         [Register("getDD", "()I", "GetGetDDHandler")]
-        public virtual int DD
+        public virtual unsafe int DD
         {
             get
             {
@@ -139,7 +139,7 @@ namespace IO.Brasalix.Specs.Emv
         }
 
         [Register("getDescription", "()Ljava/lang/String;", "GetGetDescriptionHandler")]
-        public override string Description
+        public override unsafe string Description
         {
             get
             {
@@ -174,7 +174,7 @@ namespace IO.Brasalix.Specs.Emv
         }
 
         [Register("getExpiryDate", "()Ljava/lang/String;", "GetGetExpiryDateHandler")]
-        public virtual string ExpiryDate
+        public virtual unsafe string ExpiryDate
         {
             get
             {
@@ -208,7 +208,7 @@ namespace IO.Brasalix.Specs.Emv
         }
 
         [Register("getMM", "()I", "GetGetMMHandler")]
-        public virtual int MM
+        public virtual unsafe int MM
         {
             get
             {
@@ -241,7 +241,7 @@ namespace IO.Brasalix.Specs.Emv
         }
 
         [Register("getYY", "()I", "GetGetYYHandler")]
-        public virtual int YY
+        public virtual unsafe int YY
         {
             get
             {

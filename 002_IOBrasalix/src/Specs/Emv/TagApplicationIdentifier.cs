@@ -98,7 +98,7 @@ namespace IO.Brasalix.Specs.Emv
         }
 
         [Register("getDescription", "()Ljava/lang/String;", "GetGetDescriptionHandler")]
-        public override string Description
+        public override unsafe string Description
         {
             get
             {

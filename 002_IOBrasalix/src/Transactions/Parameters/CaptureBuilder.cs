@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Java.IO;
 using Java.Math;
-using Org.W3c.Dom;
 using IO.Brasalix.Transactions;
 
 namespace IO.Brasalix.Transactions.Parameters

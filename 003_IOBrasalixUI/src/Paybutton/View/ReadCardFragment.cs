@@ -117,7 +117,7 @@ namespace IO.Brasalix.UI.Paybutton.View {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.brasalix.ui.paybutton.view']/class[@name='ReadCardFragment']/constructor[@name='ReadCardFragment' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ReadCardFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ReadCardFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

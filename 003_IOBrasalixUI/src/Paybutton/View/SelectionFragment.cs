@@ -39,7 +39,7 @@ namespace IO.Brasalix.UI.Paybutton.View {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.brasalix.ui.paybutton.view']/class[@name='SelectionFragment']/constructor[@name='SelectionFragment' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SelectionFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SelectionFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

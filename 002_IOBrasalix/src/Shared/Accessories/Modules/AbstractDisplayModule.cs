@@ -96,7 +96,6 @@ namespace IO.Brasalix.Shared.Accessories.Modules
 			return cb_getLineWidth;
 		}
 
-		[System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetLineWidth (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Brasalix.Shared.Accessories.Modules.AbstractDisplayModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -111,7 +110,6 @@ namespace IO.Brasalix.Shared.Accessories.Modules
 			return cb_cancelDisplayIdleScreenAfterTimeout;
 		}
 
-		[System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_CancelDisplayIdleScreenAfterTimeout (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Brasalix.Shared.Accessories.Modules.AbstractDisplayModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -126,7 +124,6 @@ namespace IO.Brasalix.Shared.Accessories.Modules
 			return cb_continueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_;
 		}
 
-		[System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_ContinueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Brasalix.Shared.Accessories.Modules.AbstractDisplayModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -143,7 +140,6 @@ namespace IO.Brasalix.Shared.Accessories.Modules
 			return cb_displayIdleScreenAfterTimeout;
 		}
 
-		[System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_DisplayIdleScreenAfterTimeout (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Brasalix.Shared.Accessories.Modules.AbstractDisplayModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -158,7 +154,6 @@ namespace IO.Brasalix.Shared.Accessories.Modules
 			return cb_setLineWidth_I;
 		}
 
-		[System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetLineWidth_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Brasalix.Shared.Accessories.Modules.AbstractDisplayModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

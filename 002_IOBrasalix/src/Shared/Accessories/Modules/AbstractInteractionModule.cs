@@ -68,7 +68,6 @@ namespace IO.Brasalix.Shared.Accessories.Modules
 			return cb_continueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_;
 		}
 
-		[System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_ContinueWithAction_Lio_brasalix_transactions_TransactionAction_Lio_brasalix_transactions_actionresponse_TransactionActionResponse_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Brasalix.Shared.Accessories.Modules.AbstractInteractionModule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -1,0 +1,38 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Brasalix.Shared.Helper {
+
+	public partial class Log {
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='io.brasalix.shared.helper']/class[@name='Log.LogMessage']"
+		[global::Android.Runtime.Register ("io/brasalix/shared/helper/Log$LogMessage", DoNotGenerateAcw=true)]
+		public class LogMessage : global::Java.Lang.Object {
+
+			static readonly JniPeerMembers _members = new XAPeerMembers ("io/brasalix/shared/helper/Log$LogMessage", typeof (LogMessage));
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			protected LogMessage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+		}
+	}
+}
