@@ -56,6 +56,9 @@ namespace OrderClient.Tests
 			var transaction = Run (caller, host, ui, charge);
 
 			Assert.Equal ((Result) BrasalixUi.ResultCodeApproved, caller.ResultCode);
+			Assert.Equal ("ITransactionInvoker", transaction.GetType ().Name);
+			Assert.Equal ("IReceiptInvoker", transaction.MerchantReceipt.GetType ().Name);
+			Assert.Equal ("IReceiptLineItemInvoker", transaction.MerchantReceipt.Identifier.GetType ().Name);
 			Assert.True (transaction.Status.Equals (TransactionStatus.Approved));
 			Assert.False (string.IsNullOrEmpty (transaction.Identifier));
 			Assert.Equal ("VISA", transaction.PaymentDetails.Scheme.ToString ());
