@@ -6,16 +6,12 @@ using Android.Nfc;
 using Android.Runtime;
 using Xamarin.Essentials;
 using TCoreLib;
-using MatrixStone_New;
 using Android.App;
 using Android.Content;
 using Android.Media;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Android.Provider;
-using static MatrixStone_New.App;
-using static Android.Views.Display;
 
 namespace OrderClient_New
 {

@@ -10,7 +10,7 @@ namespace Android.Content
 	using Android.OS;
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public abstract class Context : Java.Lang.Object
+	public abstract partial class Context : Java.Lang.Object
 	{
 		protected Context () { }
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -26,7 +26,7 @@ namespace Android.Content
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
-	public class Intent : Java.Lang.Object
+	public partial class Intent : Java.Lang.Object
 	{
 		public Intent () { }
 		public Intent (string action) { Action = action; }
@@ -119,7 +119,7 @@ namespace Android.Graphics
 namespace Android.Views
 {
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
-	public class View : Java.Lang.Object
+	public partial class View : Java.Lang.Object
 	{
 		public View () { }
 		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -129,7 +129,7 @@ namespace Android.Views
 namespace Android.Widget
 {
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
-	public class TextView : Android.Views.View
+	public partial class TextView : Android.Views.View
 	{
 		public TextView () { }
 		protected TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }

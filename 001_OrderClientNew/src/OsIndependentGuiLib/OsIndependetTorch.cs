@@ -1,0 +1,7 @@
+namespace OsIndependentGuiLib
+{
+    /// <summary>The device's torch.</summary>
+    public abstract class OsIndependetTorch
+    {
+    }
+}

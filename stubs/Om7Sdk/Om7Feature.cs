@@ -1,0 +1,50 @@
+// Stand-in for the Orderman 7 handheld's SDK binding (BindingOm7SDK.Om7Feature): whether this device is an
+// Orderman 7 (no, unless the host says so), its magnetic stripe reader, and the reader's callbacks.
+namespace BindingOm7SDK
+{
+	public delegate void MsrCardReadHandler (string track1, string track2, string track3);
+
+	public delegate void MsrBusyChangedHandler (bool IsBusy);
+
+	/// <summary>The stripe reader's callbacks.</summary>
+	public class Om7MsrCallback
+	{
+		public event MsrCardReadHandler CardRead;
+		public event MsrBusyChangedHandler MsrBusyChanged;
+
+		internal void OnCardRead (string track1, string track2, string track3) => CardRead?.Invoke (track1, track2, track3);
+		internal void OnMsrBusyChanged (bool isBusy) => MsrBusyChanged?.Invoke (isBusy);
+	}
+
+	public static class Om7Feature
+	{
+		/// <summary>Whether the device is an Orderman 7; set by the host (default: no).</summary>
+		public static bool DeviceIsOrderman7 { get; set; }
+
+		/// <summary>Whether the Orderman 7 has a magnetic stripe reader; set by the host (default: yes).</summary>
+		public static bool DeviceHasMsr { get; set; } = true;
+
+		/// <summary>True between MsrStartRead and MsrStopRead.</summary>
+		public static bool MsrReading { get; private set; }
+
+		public static Om7MsrCallback MsrCallback { get; } = new Om7MsrCallback ();
+
+		public static bool IsOrderman7Device () => DeviceIsOrderman7;
+
+		public static bool MsrAvailable () => DeviceIsOrderman7 && DeviceHasMsr;
+
+		public static void MsrStartRead ()
+		{
+			if (!MsrAvailable () || MsrReading) return;
+			MsrReading = true;
+			MsrCallback.OnMsrBusyChanged (true);
+		}
+
+		public static void MsrStopRead ()
+		{
+			if (!MsrReading) return;
+			MsrReading = false;
+			MsrCallback.OnMsrBusyChanged (false);
+		}
+	}
+}
