@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace UniversalPosWrapper
 {
-	public class PosSystem
+	public partial class PosSystem
 	{
 		/// <summary>The terminal configuration file; the host names it. Null: the defaults.</summary>
 		public static string ConfigurationFile;

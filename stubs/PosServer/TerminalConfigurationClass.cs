@@ -14,7 +14,7 @@ using System.Xml;
 
 namespace UniversalPosWrapper
 {
-	public class TerminalConfigurationClass
+	public partial class TerminalConfigurationClass
 	{
 		readonly Dictionary<int, bool> blueCodePayforms = new Dictionary<int, bool> ();
 		int cameraId;

@@ -10,7 +10,7 @@ namespace OsIndependentGuiLib
     /// The platform-independent engine: settings, GUI states and slots, the screens, the device's readers and
     /// signals, and the link to the POS server. The platform derives from it and supplies its hardware.
     /// </summary>
-    public abstract class OsIndependentMainEngine
+    public abstract partial class OsIndependentMainEngine
     {
         public enum PossibleProgramState
         {
