@@ -85,7 +85,7 @@ namespace Java.IO
 	public interface ISerializable : IJavaObject { }
 
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
-	public class File : Java.Lang.Object
+	public partial class File : Java.Lang.Object
 	{
 		public File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}

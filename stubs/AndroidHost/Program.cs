@@ -3,16 +3,36 @@
 // script file (the first argument that is no option) or else from standard input, feeds each into the app, runs the
 // UI loop and prints the visible screen again.
 //
-//   AndroidHost [script] [--appsettings FILE] [--terminal FILE] [--display WIDTHxHEIGHT]
+//   AndroidHost [script] [--appsettings FILE] [--terminal FILE] [--display WIDTHxHEIGHT] [--downloads DIR] [--orderman7]
 //
 // --appsettings: the app settings file (language, scaling, screen offsets); none: the defaults.
 // --terminal:    the terminal configuration that the POS server stand-in gives the device; none: the defaults.
 // --display:     the display size in pixels (default 720x1280).
+// --orderman7:   the device is an Orderman 7 with a magnetic stripe reader; so is it when the terminal configuration
+//                has <Device Key="Orderman7" Value="true" />.
+// --downloads:   the device's download folder, where the app update looks for matrixneo.apk (default: "Download"
+//                in the temp folder).
+//
+// After each event the start prints what the Android system did for the app, a line "* ..." each: the intents
+// started, the vibrations and the ringtone played.
 //
 // Events (blank lines and lines starting with # are skipped):
 //   key <name-or-char>   a key pressed and released: one character (a, A, 5, ...) or an Android key name (F1, Enter, Escape, Del, Back, ...)
 //   background           the app goes to the background (OnPause, OnStop)
 //   foreground           the app comes back (OnRestart, OnStart, OnResume)
+//   nfc <hex-id>         an NFC tag with that id held to the device: delivered to the app through OnNewIntent while its
+//                        NFC foreground dispatch is on
+//   swipe <track1>|<track2>|<track3>
+//                        a card swiped through the Orderman 7's stripe reader (missing tracks empty); read only while
+//                        the reader reads
+//   messages <text>|<text>...
+//                        the POS server sends waiter call messages, separated by |
+//   theme <file>         the POS server sends the theme in the XML file
+//   pay <amount-in-cents> <reference> <subject...>
+//                        the POS server asks to pay by card (the payment SDK's UI) with the terminal's card payment settings
+//   void <tracenr> [<tip-tracenr>]
+//                        the POS server asks to void a card payment and its tip; #n is the trace number of the n-th
+//                        approved payment that the POS server received in this run
 using System;
 using System.Globalization;
 using System.IO;
@@ -36,9 +56,11 @@ namespace AndroidHost
 				return 2;
 			}
 
+			BrasalixSdk.PaymentSdk.Register ();
 			var host = new ActivityHost ();
 			var activity = host.Launch<MainActivity> ();
 			PrintScreen (activity);
+			var system = PrintSystem (host, activity, (0, 0, 0));
 
 			using (var input = script != null ? File.OpenText (script) : Console.In) {
 				string line;
@@ -54,12 +76,13 @@ namespace AndroidHost
 						Console.WriteLine ("! " + e.GetType ().Name + ": " + e.Message);
 					}
 					PrintScreen (activity);
+					system = PrintSystem (host, activity, system);
 				}
 			}
 			return 0;
 		}
 
-		const string Usage = "usage: AndroidHost [script] [--appsettings FILE] [--terminal FILE] [--display WIDTHxHEIGHT]";
+		const string Usage = "usage: AndroidHost [script] [--appsettings FILE] [--terminal FILE] [--display WIDTHxHEIGHT] [--downloads DIR] [--orderman7]";
 
 		/// <summary>Sets up the app's files and the display from the options; returns the script file, or null.</summary>
 		static string ParseArguments (string[] args)
@@ -72,6 +95,12 @@ namespace AndroidHost
 					break;
 				case "--terminal":
 					UniversalPosWrapper.PosSystem.ConfigurationFile = ExistingFile (args, ref i);
+					break;
+				case "--orderman7":
+					BindingOm7SDK.Om7Feature.DeviceIsOrderman7 = true;
+					break;
+				case "--downloads":
+					Android.OS.Environment.DownloadFolder = Path.GetFullPath (OptionValue (args, ref i));
 					break;
 				case "--display":
 					var size = OptionValue (args, ref i).Split ('x');
@@ -88,6 +117,8 @@ namespace AndroidHost
 					break;
 				}
 			}
+			if (UniversalPosWrapper.TerminalConfigurationClass.Load (UniversalPosWrapper.PosSystem.ConfigurationFile).DeviceDict.TryGetValue ("Orderman7", out var om7))
+				BindingOm7SDK.Om7Feature.DeviceIsOrderman7 |= om7.Equals ("true", StringComparison.OrdinalIgnoreCase);
 			return script;
 		}
 
@@ -123,9 +154,100 @@ namespace AndroidHost
 			case "foreground":
 				host.ToForeground ();
 				break;
+			case "nfc":
+				HoldNfcTag (host, activity, argument);
+				break;
+			case "swipe":
+				SwipeCard (argument);
+				break;
+			case "pay":
+				RequestPay (activity, argument);
+				break;
+			case "void":
+				RequestVoid (activity, argument);
+				break;
+			case "messages":
+				SendWaiterCallMessages (activity, argument);
+				break;
+			case "theme":
+				((MainActivity) activity).StartEngine.GetPosSystem ().SendTheme (File.ReadAllText (argument));
+				break;
 			default:
 				throw new ArgumentException ("unknown event: " + name);
 			}
+		}
+
+		/// <summary>The POS server sends waiter call messages: the texts between the |.</summary>
+		static void SendWaiterCallMessages (Activity activity, string argument)
+		{
+			var messages = argument.Split ('|', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
+			if (messages.Length == 0)
+				throw new ArgumentException ("messages needs <text>|<text>...");
+			((MainActivity) activity).StartEngine.GetPosSystem ().SendWaiterCallMessages (messages);
+		}
+
+		/// <summary>Prints what the Android system did for the app after the counts given (intents started, vibrations,
+		/// ringtone plays); returns the new counts.</summary>
+		static (int Intents, int Vibrations, int Rings) PrintSystem (ActivityHost host, Activity activity, (int Intents, int Vibrations, int Rings) since)
+		{
+			var vibrations = ((Android.OS.Vibrator) activity.GetSystemService (Android.Content.Context.VibratorService)).Vibrations;
+			var rings = Android.Media.RingtoneManager.GetRingtone (activity, Android.Media.RingtoneManager.GetDefaultUri (Android.Media.RingtoneType.Ringtone)).PlayCount;
+			for (int i = since.Intents; i < host.StartedIntents.Count; i++) {
+				var intent = host.StartedIntents [i];
+				Console.WriteLine ("* started " + (intent.Action ?? intent.ClassName) + (intent.Data != null ? " " + intent.Data + " (" + intent.Type + ")" : ""));
+			}
+			for (int i = since.Vibrations; i < vibrations.Count; i++)
+				Console.WriteLine ("* vibrated " + vibrations [i] + " ms");
+			for (int i = since.Rings; i < rings; i++)
+				Console.WriteLine ("* ringtone played");
+			return (host.StartedIntents.Count, vibrations.Count, rings);
+		}
+
+		/// <summary>The POS server asks to pay: amount in cents, reference, subject.</summary>
+		static void RequestPay (Activity activity, string argument)
+		{
+			var words = argument.Split (' ', 3, StringSplitOptions.RemoveEmptyEntries);
+			if (words.Length < 2)
+				throw new ArgumentException ("pay needs <amount-in-cents> <reference> [<subject>]");
+			((MainActivity) activity).StartEngine.GetPosSystem ().RequestElpayPay (
+				int.Parse (words [0], CultureInfo.InvariantCulture), words [1], words.Length > 2 ? words [2] : "");
+		}
+
+		/// <summary>The POS server asks to void: trace number, and the tip's trace number.</summary>
+		static void RequestVoid (Activity activity, string argument)
+		{
+			var words = argument.Split (' ', StringSplitOptions.RemoveEmptyEntries);
+			if (words.Length < 1 || words.Length > 2)
+				throw new ArgumentException ("void needs <tracenr> [<tip-tracenr>]");
+			((MainActivity) activity).StartEngine.GetPosSystem ().RequestElpayVoid (words [0], words.Length > 1 ? words [1] : "");
+		}
+
+		/// <summary>An NFC tag with the id (hex) held to the device: Android delivers it to the activity whose foreground
+		/// dispatch is on, through the dispatch's intent with the tag under ExtraTag.</summary>
+		static void HoldNfcTag (ActivityHost host, Activity activity, string hexId)
+		{
+			if (hexId.Length == 0)
+				throw new ArgumentException ("nfc needs <hex-id>");
+			var tag = new Android.Nfc.Tag (Convert.FromHexString (hexId));
+			var adapter = Android.Nfc.NfcAdapter.GetDefaultAdapter (activity);
+			if (adapter == null || !adapter.IsEnabled || adapter.ForegroundDispatchActivity != activity) {
+				Console.WriteLine ("(no NFC foreground dispatch: the tag does not reach the app)");
+				return;
+			}
+			var intent = new Android.Content.Intent (Android.Nfc.NfcAdapter.ActionTagDiscovered) { ClassName = adapter.ForegroundDispatchIntent.Intent.ClassName };
+			intent.PutExtra (Android.Nfc.NfcAdapter.ExtraTag, tag);
+			host.DeliverNewIntent (intent);
+		}
+
+		/// <summary>A card swiped through the Orderman 7's stripe reader: its tracks separated by |.</summary>
+		static void SwipeCard (string argument)
+		{
+			var tracks = argument.Split ('|');
+			if (argument.Length == 0 || tracks.Length > 3)
+				throw new ArgumentException ("swipe needs <track1>|<track2>|<track3>");
+			Array.Resize (ref tracks, 3);
+			if (!BindingOm7SDK.Om7Feature.Swipe (tracks [0] ?? "", tracks [1] ?? "", tracks [2] ?? ""))
+				Console.WriteLine ("(no stripe reader reads: the swipe is not read)");
 		}
 
 		/// <summary>Presses and releases the key: one character, or an Android key name.</summary>

@@ -1,5 +1,6 @@
 // Stand-in for the Orderman 7 handheld's SDK binding (BindingOm7SDK.Om7Feature): whether this device is an
-// Orderman 7 (no, unless the host says so), its magnetic stripe reader, and the reader's callbacks.
+// Orderman 7 (no, unless the host says so), its magnetic stripe reader, the reader's callbacks, and the swipes that
+// the host feeds in.
 namespace BindingOm7SDK
 {
 	public delegate void MsrCardReadHandler (string track1, string track2, string track3);
@@ -45,6 +46,14 @@ namespace BindingOm7SDK
 			if (!MsrReading) return;
 			MsrReading = false;
 			MsrCallback.OnMsrBusyChanged (false);
+		}
+
+		/// <summary>A card swiped through the reader: it reports the tracks while it reads; false when nothing read the swipe.</summary>
+		public static bool Swipe (string track1, string track2, string track3)
+		{
+			if (!MsrReading) return false;
+			MsrCallback.OnCardRead (track1, track2, track3);
+			return true;
 		}
 	}
 }

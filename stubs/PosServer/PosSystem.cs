@@ -42,7 +42,7 @@ namespace UniversalPosWrapper
 		public void CallBackDoExternalDeviceData (bool ok, string originalRequest, object answer, string command)
 		{
 			received.Add (answer);
-			Console.WriteLine ("POS server received " + command + " ok=" + ok + ": " + answer);
+			Console.WriteLine ("POS server received " + command + " ok=" + ok + ": " + DescribeAnswer (answer));
 		}
 
 		/// <summary>The app's answer to the server's question about a payform.</summary>

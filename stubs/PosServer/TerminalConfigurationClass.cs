@@ -44,6 +44,8 @@ namespace UniversalPosWrapper
 			foreach (XmlElement e in root.GetElementsByTagName ("BlueCodePayform"))
 				config.blueCodePayforms [int.Parse (e.GetAttribute ("Id"), CultureInfo.InvariantCulture)]
 					= e.GetAttribute ("Manual").Equals ("true", StringComparison.OrdinalIgnoreCase);
+			config.LoadNorbedor (root);
+			config.LoadWaiters (root);
 			return config;
 		}
 

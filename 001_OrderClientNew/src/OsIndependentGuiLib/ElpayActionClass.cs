@@ -16,7 +16,18 @@ namespace OsIndependentGuiLib
         /// <summary>In cents.</summary>
         public int Amount;
 
+        /// <summary>The payform that the POS server asks to pay with.</summary>
+        public int PayformId;
+
+        public string YourReference = "";
+        public string SubjectString = "";
+
+        /// <summary>The trace number to void, and the one of its tip.</summary>
+        public string TraceNr = "";
         public string TraceNr2 = "";
+
+        /// <summary>The request as the POS server sent it.</summary>
+        public string OriginalRequest = "";
 
         public string ProviderMode = "";
         public string MerchantIdentifier = "";

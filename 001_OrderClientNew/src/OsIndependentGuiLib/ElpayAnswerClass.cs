@@ -62,9 +62,31 @@ namespace OsIndependentGuiLib
             Belegdaten[Belegdaten.Count - 1].Add(new BelegZeile { Text = Text, Bold = Bold });
         }
 
+        /// <summary>The text's lines at the print width: broken at spaces, a longer word cut (no width: as it is).</summary>
+        private List<string> Wrap(string Text)
+        {
+            List<string> Lines = new List<string>();
+            string Rest = (Text ?? "").TrimEnd();
+            while (Druckbreite > 0 && Rest.Length > Druckbreite)
+            {
+                int Cut = Rest.LastIndexOf(' ', Druckbreite);
+                if (Cut <= 0)
+                {
+                    Cut = Druckbreite;
+                }
+                Lines.Add(Rest.Substring(0, Cut).TrimEnd());
+                Rest = Rest.Substring(Cut).TrimStart();
+            }
+            Lines.Add(Rest);
+            return Lines;
+        }
+
         public void WriteZeile(string Text, bool Bold)
         {
-            Add(Text ?? "", Bold);
+            foreach (string Line in Wrap(Text))
+            {
+                Add(Line, Bold);
+            }
         }
 
         public void LeerZeile()
@@ -74,21 +96,27 @@ namespace OsIndependentGuiLib
 
         public void WriteCenterLine(string Text, bool Bold)
         {
-            string Line = Text ?? "";
-            if (Line.Length < Druckbreite)
+            foreach (string Line in Wrap((Text ?? "").Trim()))
             {
-                Line = new string(' ', (Druckbreite - Line.Length) / 2) + Line;
+                Add(new string(' ', Math.Max(0, Druckbreite - Line.Length) / 2) + Line, Bold);
             }
-            Add(Line, Bold);
         }
 
-        /// <summary>The label on the left, the value on the right of the line.</summary>
+        /// <summary>The label on the left, the value on the right of the line; the value on lines of its own when both don't fit.</summary>
         public void WriteNormalLine(string Label, string Value, bool Bold)
         {
             string Left = Label ?? "";
             string Right = Value ?? "";
-            int Gap = Druckbreite - Left.Length - Right.Length;
-            Add(Left + new string(' ', Math.Max(1, Gap)) + Right, Bold);
+            if (Druckbreite <= 0 || Left.Length + 1 + Right.Length <= Druckbreite)
+            {
+                Add(Left + new string(' ', Math.Max(1, Druckbreite - Left.Length - Right.Length)) + Right, Bold);
+                return;
+            }
+            WriteZeile(Left, Bold);
+            foreach (string Line in Wrap(Right))
+            {
+                Add(Line.PadLeft(Druckbreite), Bold);
+            }
         }
 
         /// <summary>The amount in cents, with two decimals and the currency.</summary>

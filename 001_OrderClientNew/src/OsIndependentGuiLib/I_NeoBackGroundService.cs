@@ -6,5 +6,8 @@ namespace OsIndependentGuiLib
     public interface I_NeoBackGroundService
     {
         event Action<I_NeoBackGroundService> ServiceStarted;
+
+        /// <summary>Starts the service; it raises ServiceStarted once it runs.</summary>
+        void StartService();
     }
 }

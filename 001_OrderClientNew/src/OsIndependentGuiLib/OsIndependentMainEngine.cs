@@ -86,6 +86,10 @@ namespace OsIndependentGuiLib
             SlotEngine.RegisterSlot(PossibleSlots.onactivatestate, OnActivateState);
             SlotEngine.RegisterSlot(PossibleSlots.internalondevicepoweron, Argument => DevicePowerOn());
             SlotEngine.RegisterSlot(PossibleSlots.internalondevicepoweroff, Argument => DevicePowerOff());
+            GuiVariables.StateChanged += WaiterCard_StateChanged;
+            SlotEngine.RegisterSlot(PossibleSlots.onshowwifisettings, Argument => ShowWifiSettings());
+            SlotEngine.RegisterSlot(PossibleSlots.onshowbluetoothsettings, Argument => ShowBluetoothSettings());
+            SlotEngine.RegisterSlot(PossibleSlots.onupdateapp, Argument => UpdateApp());
         }
 
         #region platform
@@ -136,6 +140,8 @@ namespace OsIndependentGuiLib
             if (m_PosSystem == null)
             {
                 m_PosSystem = new PosSystem(PosSystem.ConfigurationFile);
+                m_PosSystem.ElpayRequested += PosSystem_ElpayRequested;
+                m_PosSystem.ThemeSent += PosSystem_ThemeSent;
             }
             return m_PosSystem;
         }
@@ -325,6 +331,7 @@ namespace OsIndependentGuiLib
         private I_OsIndependentGuiButton CreateButton(I_OsIndependentGuiContainer Parent, string Name, string Text, string Function, string Key)
         {
             I_OsIndependentGuiButton Button = Parent.CreateButton(Name, Key.Length > 0 ? Text + " (" + Key + ")" : Text);
+            Button.Clicked += BuzzVibrate;
             Button.Clicked += () => SlotEngine.ExecuteFunction(Function);
             if (Key.Length > 0)
             {
@@ -345,12 +352,22 @@ namespace OsIndependentGuiLib
             {
                 CreateButton(Screen, "Settings", "Settings", PossibleSlots.onactivatestate.ToString() + "@" + GuiVariablesClass.ScreenState + "." + SettingsScreenName, "F1");
             }
+            InitWaiterCallMessages(Screen, Parent);
         }
 
         protected void InitSettingsScreen(OsIndependBaseTheme Theme, I_OsIndependentGuiContainer Parent, bool ShowTorchButton, bool ShowWifiButton, bool ShowBluetoothButton, string Version)
         {
             I_OsIndependentGuiContainer Screen = CreateScreen(Parent, SettingsScreenName, "Settings", GuiVariablesClass.ScreenState, SettingsScreenName);
             Screen.CreateLabel("Version", "Version: " + Version);
+            if (ShowWifiButton)
+            {
+                CreateButton(Screen, "Wifi", "Wi-Fi", PossibleSlots.onshowwifisettings.ToString(), "F2");
+            }
+            if (ShowBluetoothButton)
+            {
+                CreateButton(Screen, "Bluetooth", "Bluetooth", PossibleSlots.onshowbluetoothsettings.ToString(), "F3");
+            }
+            CreateButton(Screen, "Update", "Update app", PossibleSlots.onupdateapp.ToString(), "F4");
             CreateButton(Screen, "Back", "Back", PossibleSlots.onactivatestate.ToString() + "@" + GuiVariablesClass.ScreenState + "." + StartScreenName, "Escape");
         }
 
@@ -409,9 +426,32 @@ namespace OsIndependentGuiLib
         protected abstract void SoftpayDoPayOrTip(int Amount, string YourReference, string SubjectString, int PrinterWidth);
         protected abstract void SoftpayDoVoid(string TraceNr, string StornoKennzeichen, int PrinterWidth);
 
+        /// <summary>Makes the action current with a new answer and hands it on to the payform's payment or void.</summary>
         protected void CallbackDoElpayBase(ElpayActionClass ElpayAction)
         {
-            throw new NotImplementedException();
+            CurrentElpayAction = ElpayAction;
+            ElpayAnswer = new ElpayAnswerClass();
+            ElpayAnswer.OriginalEpayAnswer = ElpayAction.OriginalRequest;
+            DoingFirstVoidTrasaction = ElpayAction.Action == ElpayActionClass.PossibleAction.VOID;
+            CreditCardModulTipVoidIsActive = false;
+            TLog.Info("Elpay " + ElpayAction.Action.ToString() + " Payform:" + TConvertClass.IntToString(ElpayAction.PayformId));
+
+            if (GetPosSystem().TerminalConfiguration.IsNorbedorAction(ElpayAction.PayformId))
+            {
+                if (ElpayAction.Action == ElpayActionClass.PossibleAction.VOID)
+                {
+                    NorbedorDoVoid(ElpayAction.TraceNr, "Storno");
+                }
+                else
+                {
+                    NorbedorDoPayOrTip(ElpayAction.Amount, ElpayAction.YourReference, ElpayAction.SubjectString);
+                }
+                return;
+            }
+
+            // BlueCode and Softpay payforms go here (issue 6)
+
+            TLog.Error("No electronic payment for Payform:" + TConvertClass.IntToString(ElpayAction.PayformId));
         }
 
         protected void OsIndependentMainEngine_CallbackAskNumberString(string Title, string DefaultValue, bool NumbersOnly, string Context)

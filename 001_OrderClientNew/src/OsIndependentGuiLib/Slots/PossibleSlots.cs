@@ -6,6 +6,9 @@ namespace OsIndependentGuiLib.Slots
         onactivatestate,
         onrefreshlist,
         internalondevicepoweron,
-        internalondevicepoweroff
+        internalondevicepoweroff,
+        onshowwifisettings,
+        onshowbluetoothsettings,
+        onupdateapp
     }
 }
