@@ -33,6 +33,15 @@
 //   void <tracenr> [<tip-tracenr>]
 //                        the POS server asks to void a card payment and its tip; #n is the trace number of the n-th
 //                        approved payment that the POS server received in this run
+//   askpayform <id>      the POS server asks about the payform: a BlueCode payform typed in by hand opens the number
+//                        entry (digits and Enter by key), a scanned one the camera's scan screen; any other gets the
+//                        default answer
+//   scan <code>          the camera's scan screen reads the code and returns to the app; only while it is open
+//   bluecode <amount-in-cents> <barcode>
+//                        the POS server asks to pay with the BlueCode, on the terminal's first BlueCode payform
+//   softpay <amount-in-cents> <reference> [<subject...>]
+//                        the POS server asks to pay with Softpay (the terminal's Softpay payform)
+//   softvoid <tracenr>   the POS server asks to void a Softpay payment; #n as for void
 using System;
 using System.Globalization;
 using System.IO;
@@ -169,6 +178,23 @@ namespace AndroidHost
 			case "messages":
 				SendWaiterCallMessages (activity, argument);
 				break;
+			case "askpayform":
+				((MainActivity) activity).StartEngine.GetPosSystem ().AskElpayInfo (int.Parse (argument, CultureInfo.InvariantCulture));
+				break;
+			case "scan":
+				ScanCode (host, activity, argument);
+				break;
+			case "bluecode":
+				RequestBlueCodePay (activity, argument);
+				break;
+			case "softpay":
+				RequestSoftpayPay (activity, argument);
+				break;
+			case "softvoid":
+				if (argument.Length == 0 || argument.Contains (' '))
+					throw new ArgumentException ("softvoid needs <tracenr>");
+				((MainActivity) activity).StartEngine.GetPosSystem ().RequestSoftpayVoid (argument);
+				break;
 			case "theme":
 				((MainActivity) activity).StartEngine.GetPosSystem ().SendTheme (File.ReadAllText (argument));
 				break;
@@ -220,6 +246,38 @@ namespace AndroidHost
 			if (words.Length < 1 || words.Length > 2)
 				throw new ArgumentException ("void needs <tracenr> [<tip-tracenr>]");
 			((MainActivity) activity).StartEngine.GetPosSystem ().RequestElpayVoid (words [0], words.Length > 1 ? words [1] : "");
+		}
+
+		/// <summary>The camera's scan screen, open over the app, reads the code: the app comes back and gets it.</summary>
+		static void ScanCode (ActivityHost host, Activity activity, string code)
+		{
+			if (code.Length == 0)
+				throw new ArgumentException ("scan needs <code>");
+			if (host.InForeground || host.StartedIntents.Count == 0 || host.StartedIntents [^1].Action != Android_Scanner.ScanAction) {
+				Console.WriteLine ("(no scan screen is open: the code is not read)");
+				return;
+			}
+			host.ToForeground ();
+			((Android_Scanner) ((MainActivity) activity).StartEngine.GlobScanner).ScanResult (code);
+		}
+
+		/// <summary>The POS server asks to pay with a BlueCode: amount in cents, barcode.</summary>
+		static void RequestBlueCodePay (Activity activity, string argument)
+		{
+			var words = argument.Split (' ', StringSplitOptions.RemoveEmptyEntries);
+			if (words.Length != 2)
+				throw new ArgumentException ("bluecode needs <amount-in-cents> <barcode>");
+			((MainActivity) activity).StartEngine.GetPosSystem ().RequestBlueCodePay (int.Parse (words [0], CultureInfo.InvariantCulture), words [1]);
+		}
+
+		/// <summary>The POS server asks to pay with Softpay: amount in cents, reference, subject.</summary>
+		static void RequestSoftpayPay (Activity activity, string argument)
+		{
+			var words = argument.Split (' ', 3, StringSplitOptions.RemoveEmptyEntries);
+			if (words.Length < 2)
+				throw new ArgumentException ("softpay needs <amount-in-cents> <reference> [<subject>]");
+			((MainActivity) activity).StartEngine.GetPosSystem ().RequestSoftpayPay (
+				int.Parse (words [0], CultureInfo.InvariantCulture), words [1], words.Length > 2 ? words [2] : "");
 		}
 
 		/// <summary>An NFC tag with the id (hex) held to the device: Android delivers it to the activity whose foreground

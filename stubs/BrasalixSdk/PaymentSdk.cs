@@ -76,19 +76,12 @@ namespace BrasalixSdk
 				}));
 			Jvm.RegisterClass (new JavaClass (UiConfiguration)
 				.Method ("setTerminalParameters.(Lio/brasalix/accessories/parameters/AccessoryParameters;)Lio/brasalix/ui/shared/model/BrasalixUiConfiguration;", Set ("terminalParameters"))
-				.Method ("getTerminalParameters.()Lio/brasalix/accessories/parameters/AccessoryParameters;", Get ("terminalParameters")));
+);
 			Jvm.RegisterClass (new JavaClass (AccessoryBuilder)
 				.Constructor ("(Lio/brasalix/accessories/AccessoryFamily;)V", (self, args) => new JavaObject (AccessoryBuilder) { Fields = { ["family"] = args [0] } })
 				.Method ("bluetooth.()Lio/brasalix/accessories/parameters/BluetoothBuilder;", Make (BluetoothBuilder, "family")));
 			Jvm.RegisterClass (new JavaClass (BluetoothBuilder)
-				.Method ("build.()Lio/brasalix/accessories/parameters/AccessoryParameters;", (self, args) => {
-					var p = (JavaObject) Make (AccessoryParameters, "family") (self, args);
-					p.Fields ["connectionType"] = Jvm.GetStaticField ("io/brasalix/accessories/AccessoryConnectionType", "BLUETOOTH");
-					return p;
-				}));
-			Jvm.RegisterClass (new JavaClass (AccessoryParameters)
-				.Method ("getAccessoryFamily.()Lio/brasalix/accessories/AccessoryFamily;", Get ("family"))
-				.Method ("getAccessoryConnectionType.()Lio/brasalix/accessories/AccessoryConnectionType;", Get ("connectionType")));
+				.Method ("build.()Lio/brasalix/accessories/parameters/AccessoryParameters;", Make (AccessoryParameters, "family")));
 
 			Jvm.RegisterClass (new JavaClass (ParametersBuilder)
 				.Method ("charge.(Ljava/math/BigDecimal;Lio/brasalix/transactions/Currency;)Lio/brasalix/transactions/parameters/ChargeBuilder;", (self, args) =>
@@ -102,34 +95,25 @@ namespace BrasalixSdk
 			Jvm.RegisterClass (new JavaClass (RefundBuilder)
 				.Method ("subject.(Ljava/lang/String;)Lio/brasalix/transactions/parameters/RefundBuilder;", Set ("subject"))
 				.Method ("build.()Lio/brasalix/transactions/parameters/TransactionParameters;", Make (Parameters, "type", "transactionIdentifier", "subject")));
-			Jvm.RegisterClass (new JavaClass (Parameters)
-				.Method ("getAmount.()Ljava/math/BigDecimal;", Get ("amount"))
-				.Method ("getSubject.()Ljava/lang/String;", Get ("subject"))
-				.Method ("getCustomIdentifier.()Ljava/lang/String;", Get ("customIdentifier")));
 
 			Jvm.RegisterClass (new JavaClass (Transaction)
 				.Method ("getIdentifier.()Ljava/lang/String;", Get ("identifier"))
 				.Method ("getStatus.()Lio/brasalix/transactions/TransactionStatus;", Get ("status"))
 				.Method ("getStatusDetails.()Lio/brasalix/transactions/TransactionStatusDetails;", Get ("statusDetails"))
 				.Method ("getPaymentDetails.()Lio/brasalix/paymentdetails/PaymentDetails;", Get ("paymentDetails"))
-				.Method ("getAmount.()Ljava/math/BigDecimal;", Get ("amount"))
-				.Method ("getCurrency.()Lio/brasalix/transactions/Currency;", Get ("currency"))
 				.Method ("getSubject.()Ljava/lang/String;", Get ("subject"))
-				.Method ("getCustomIdentifier.()Ljava/lang/String;", Get ("customIdentifier"))
-				.Method ("getCustomerReceipt.()Lio/brasalix/transactions/receipts/Receipt;", (self, args) => MakeReceipt ((JavaObject) self, false))
-				.Method ("getMerchantReceipt.()Lio/brasalix/transactions/receipts/Receipt;", (self, args) => MakeReceipt ((JavaObject) self, true)));
+				.Method ("getCustomerReceipt.()Lio/brasalix/transactions/receipts/Receipt;", (self, args) => MakeReceipt ((JavaObject) self))
+				.Method ("getMerchantReceipt.()Lio/brasalix/transactions/receipts/Receipt;", (self, args) => MakeReceipt ((JavaObject) self)));
 			Jvm.RegisterClass (new JavaClass (StatusDetails)
 				.Method ("getDescription.()Ljava/lang/String;", Get ("description"))
-				.Method ("getDeveloperDescription.()Ljava/lang/String;", Get ("developerDescription"))
-				.Method ("getCode.()Lio/brasalix/transactions/TransactionStatusDetailsCodes;", Get ("code")));
+				.Method ("getDeveloperDescription.()Ljava/lang/String;", Get ("developerDescription")));
 			Jvm.RegisterClass (new JavaClass (PaymentDetails)
 				.Method ("getScheme.()Lio/brasalix/paymentdetails/PaymentDetailsScheme;", Get ("scheme")));
 			var receipt = new JavaClass (Receipt);
-			foreach (var item in new [] { "AmountAndCurrency", "Date", "Time", "Identifier", "ReceiptType", "StatusText", "Subject", "TransactionType" })
+			foreach (var item in new [] { "Date", "Time", "Identifier", "StatusText" })
 				receipt.Method ("get" + item + ".()Lio/brasalix/transactions/receipts/ReceiptLineItem;", Get (item));
 			foreach (var list in new [] { "MerchantDetails", "PaymentDetails", "ClearingDetails" })
 				receipt.Method ("get" + list + ".()Ljava/util/List;", Get (list));
-			receipt.Method ("isSignatureLineRequired.()Z", (self, args) => false);
 			Jvm.RegisterClass (receipt);
 			Jvm.RegisterClass (new JavaClass (LineItem)
 				.Method ("getLabel.()Ljava/lang/String;", Get ("label"))
@@ -175,7 +159,6 @@ namespace BrasalixSdk
 				var details = new JavaObject (StatusDetails);
 				details.Fields ["description"] = "Refund declined";
 				details.Fields ["developerDescription"] = "No transaction with identifier " + transaction.Fields ["identifier"] + " to refund";
-				details.Fields ["code"] = Jvm.GetStaticField ("io/brasalix/transactions/TransactionStatusDetailsCodes", "TRANSACTION_NOT_FOUND");
 				transaction.Fields ["statusDetails"] = details;
 			}
 			if (instance != null)
@@ -188,8 +171,8 @@ namespace BrasalixSdk
 		static JavaObject Item (string label, string value)
 			=> new JavaObject (LineItem) { Fields = { ["label"] = label, ["value"] = value } };
 
-		/// <summary>A merchant or customer receipt, computed from the transaction's own data.</summary>
-		static JavaObject MakeReceipt (JavaObject transaction, bool merchant)
+		/// <summary>A receipt (the merchant's and the customer's alike), computed from the transaction's own data.</summary>
+		static JavaObject MakeReceipt (JavaObject transaction)
 		{
 			var f = transaction.Fields;
 			var approved = f ["status"].ToString () == "APPROVED";
@@ -197,10 +180,6 @@ namespace BrasalixSdk
 			var amount = f.GetValueOrDefault ("amount")?.ToString () ?? "";
 			var currency = f.GetValueOrDefault ("currency")?.ToString () ?? "";
 			var r = new JavaObject (Receipt);
-			r.Fields ["ReceiptType"] = Item ("Receipt", merchant ? "MERCHANT RECEIPT" : "CUSTOMER RECEIPT");
-			r.Fields ["TransactionType"] = Item ("Transaction", (string) f ["type"] == "CHARGE" ? "SALE" : "REFUND");
-			r.Fields ["AmountAndCurrency"] = Item ("Amount", (amount + " " + currency).Trim ());
-			r.Fields ["Subject"] = Item ("Subject", (string) f.GetValueOrDefault ("subject") ?? "");
 			r.Fields ["Date"] = Item ("Date", when.ToString ("dd.MM.yyyy", CultureInfo.InvariantCulture));
 			r.Fields ["Time"] = Item ("Time", when.ToString ("HH:mm:ss", CultureInfo.InvariantCulture));
 			r.Fields ["StatusText"] = Item ("Status", approved ? "APPROVED" : "DECLINED");

@@ -100,10 +100,12 @@ namespace UniversalPosWrapper
 		public string Subject = "";
 		public string TraceNr = "";
 		public string TraceNr2 = "";
+		/// <summary>The BlueCode to pay with.</summary>
+		public string Barcode = "";
 
 		/// <summary>The request as the server sends it.</summary>
 		public override string ToString ()
 			=> (IsVoid ? "void tracenr=" + TraceNr + (TraceNr2.Length > 0 ? " tip-tracenr=" + TraceNr2 : "") : "pay reference=" + Reference + " subject=" + Subject)
-				+ " amount=" + Amount + " payform=" + Settings.PayformId;
+				+ (Barcode.Length > 0 ? " barcode=" + Barcode : "") + " amount=" + Amount + " payform=" + Settings.PayformId;
 	}
 }

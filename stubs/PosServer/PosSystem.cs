@@ -49,7 +49,7 @@ namespace UniversalPosWrapper
 		public void SendCallbackElpayAnswer (object info, bool ok)
 		{
 			received.Add (info);
-			Console.WriteLine ("POS server received elpay info ok=" + ok + ": " + info);
+			Console.WriteLine ("POS server received elpay info ok=" + ok + ": " + DescribeElpayInfo (info));
 		}
 	}
 

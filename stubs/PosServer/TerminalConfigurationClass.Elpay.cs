@@ -66,6 +66,7 @@ namespace UniversalPosWrapper
 		public string ProviderMode = "test";
 		public string MerchantIdentifier = "merchant-1";
 		public string MerchantSecret = "secret";
+		public string MerchantBranch = "";
 		public int PrinterId = 1;
 		public int PrinterWidth = 32;
 		public string Currency = "EUR";

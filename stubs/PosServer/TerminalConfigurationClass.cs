@@ -45,6 +45,7 @@ namespace UniversalPosWrapper
 				config.blueCodePayforms [int.Parse (e.GetAttribute ("Id"), CultureInfo.InvariantCulture)]
 					= e.GetAttribute ("Manual").Equals ("true", StringComparison.OrdinalIgnoreCase);
 			config.LoadNorbedor (root);
+			config.LoadBlueCodeAndSoftpay (root);
 			config.LoadWaiters (root);
 			return config;
 		}

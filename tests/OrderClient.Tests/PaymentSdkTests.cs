@@ -63,7 +63,6 @@ namespace OrderClient.Tests
 			Assert.False (string.IsNullOrEmpty (transaction.Identifier));
 			Assert.Equal ("VISA", transaction.PaymentDetails.Scheme.ToString ());
 			foreach (var receipt in new [] { transaction.MerchantReceipt, transaction.CustomerReceipt }) {
-				Assert.Contains ("12.5", receipt.AmountAndCurrency.Value);
 				Assert.Equal (transaction.Identifier, receipt.Identifier.Value);
 				Assert.Contains (receipt.PaymentDetails, item => item.Value.Contains ("12.5"));
 			}

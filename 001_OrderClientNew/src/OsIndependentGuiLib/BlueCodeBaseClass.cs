@@ -7,6 +7,15 @@ namespace OsIndependentGuiLib
     {
         public class BlueCodeAnswerResult
         {
+            public bool Approved;
+
+            /// <summary>The service's state of the payment (APPROVED, DECLINED).</summary>
+            public string State = "";
+
+            public string TransactionId = "";
+
+            /// <summary>Why the payment was declined.</summary>
+            public string Reason = "";
         }
 
         private readonly BlueCode.BlueCodeService m_Service;
@@ -16,9 +25,16 @@ namespace OsIndependentGuiLib
             m_Service = new BlueCode.BlueCodeService(MerchantIdentifier, MerchantSecret, MerchantBranch, IsTest);
         }
 
+        /// <summary>Pays the amount (in cents) with the barcode.</summary>
         public BlueCodeAnswerResult DoBlueCodePay(string Barcode, int Amount)
         {
-            throw new NotImplementedException();
+            BlueCode.BlueCodePayment Payment = m_Service.Pay(Barcode, Amount);
+            BlueCodeAnswerResult Result = new BlueCodeAnswerResult();
+            Result.Approved = Payment.State == "APPROVED";
+            Result.State = Payment.State;
+            Result.TransactionId = Payment.TransactionId;
+            Result.Reason = Payment.Reason;
+            return Result;
         }
     }
 }

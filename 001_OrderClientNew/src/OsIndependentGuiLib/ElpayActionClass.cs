@@ -26,6 +26,9 @@ namespace OsIndependentGuiLib
         public string TraceNr = "";
         public string TraceNr2 = "";
 
+        /// <summary>The BlueCode to pay with.</summary>
+        public string Barcode = "";
+
         /// <summary>The request as the POS server sent it.</summary>
         public string OriginalRequest = "";
 

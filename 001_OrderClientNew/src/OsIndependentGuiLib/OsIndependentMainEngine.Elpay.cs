@@ -15,11 +15,13 @@ namespace OsIndependentGuiLib
             ElpayAction.SubjectString = Request.Subject;
             ElpayAction.TraceNr = Request.TraceNr;
             ElpayAction.TraceNr2 = Request.TraceNr2;
+            ElpayAction.Barcode = Request.Barcode;
             ElpayAction.OriginalRequest = Request.ToString();
 
             ElpayAction.ProviderMode = Request.Settings.ProviderMode;
             ElpayAction.MerchantIdentifier = Request.Settings.MerchantIdentifier;
             ElpayAction.MerchantSecret = Request.Settings.MerchantSecret;
+            ElpayAction.MerchantBranch = Request.Settings.MerchantBranch;
             ElpayAction.NorbedorCurrency = Request.Settings.Currency;
             ElpayAction.PrinterId = Request.Settings.PrinterId;
             ElpayAction.PrinterWidth = Request.Settings.PrinterWidth;

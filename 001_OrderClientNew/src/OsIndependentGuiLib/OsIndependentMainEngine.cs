@@ -142,6 +142,7 @@ namespace OsIndependentGuiLib
                 m_PosSystem = new PosSystem(PosSystem.ConfigurationFile);
                 m_PosSystem.ElpayRequested += PosSystem_ElpayRequested;
                 m_PosSystem.ThemeSent += PosSystem_ThemeSent;
+                m_PosSystem.ElpayInfoAsked += PosSystem_ElpayInfoAsked;
             }
             return m_PosSystem;
         }
@@ -257,6 +258,7 @@ namespace OsIndependentGuiLib
         private void Scanner_CodeScanned(OsIndependentScanner.PossibleScanningContext Context, string Code)
         {
             TLog.Info("Code scanned:" + Code + " Context:" + Context.ToString());
+            BlueCode_CodeScanned(Context, Code);
         }
 
         public void ConnectConnectivitySignals()
@@ -353,6 +355,7 @@ namespace OsIndependentGuiLib
                 CreateButton(Screen, "Settings", "Settings", PossibleSlots.onactivatestate.ToString() + "@" + GuiVariablesClass.ScreenState + "." + SettingsScreenName, "F1");
             }
             InitWaiterCallMessages(Screen, Parent);
+            InitNumberEntryScreen(Parent);
         }
 
         protected void InitSettingsScreen(OsIndependBaseTheme Theme, I_OsIndependentGuiContainer Parent, bool ShowTorchButton, bool ShowWifiButton, bool ShowBluetoothButton, string Version)
@@ -449,19 +452,53 @@ namespace OsIndependentGuiLib
                 return;
             }
 
-            // BlueCode and Softpay payforms go here (issue 6)
+            if (GetPosSystem().TerminalConfiguration.IsBlueCodeAction(ElpayAction.PayformId) && ElpayAction.Action == ElpayActionClass.PossibleAction.PAY)
+            {
+                BlueCodeDoPayOrTip(ElpayAction.Amount, ElpayAction.Barcode);
+                return;
+            }
+
+            if (GetPosSystem().TerminalConfiguration.IsSoftpayAction(ElpayAction.PayformId))
+            {
+                if (ElpayAction.Action == ElpayActionClass.PossibleAction.VOID)
+                {
+                    SoftpayDoVoid(ElpayAction.TraceNr, "Storno", ElpayAction.PrinterWidth);
+                }
+                else
+                {
+                    SoftpayDoPayOrTip(ElpayAction.Amount, ElpayAction.YourReference, ElpayAction.SubjectString, ElpayAction.PrinterWidth);
+                }
+                return;
+            }
 
             TLog.Error("No electronic payment for Payform:" + TConvertClass.IntToString(ElpayAction.PayformId));
         }
 
+        /// <summary>Shows the number entry with the title and the default value (digit keys only: its one caller asks for numbers only); OK hands the number to the context.</summary>
         protected void OsIndependentMainEngine_CallbackAskNumberString(string Title, string DefaultValue, bool NumbersOnly, string Context)
         {
-            throw new NotImplementedException();
+            if (!GuiVariables.IsState(GuiVariablesClass.ScreenState, NumberEntryScreenName))
+            {
+                m_NumberEntryReturnScreen = GuiVariables.GetState(GuiVariablesClass.ScreenState);
+            }
+            m_NumberEntryContext = Context;
+            m_NumberEntryTyped = false;
+            m_NumberEntryScreen.Text = Title;
+            GuiVariables.ActivateState(NumberEntryValueState, DefaultValue);
+            GuiVariables.ActivateState(GuiVariablesClass.ScreenState, NumberEntryScreenName);
         }
 
+        /// <summary>The BlueCode payment's result is the current action's answer to the POS server.</summary>
         public void EvalueBlueCodeResult(BlueCodeBaseClass.BlueCodeAnswerResult BlueCodeAnswer)
         {
-            throw new NotImplementedException();
+            ElpayAnswer.TraceNr = BlueCodeAnswer.TransactionId;
+            ElpayAnswer.KartenArt = "BlueCode";
+            ElpayAnswer.FehlerCode1 = BlueCodeAnswer.Approved ? 0 : 1;
+            ElpayAnswer.FehlerCode2 = ElpayAnswer.FehlerCode1;
+            ElpayAnswer.FehlerText1 = BlueCodeAnswer.Approved ? "OK" : BlueCodeAnswer.State;
+            ElpayAnswer.FehlerText2 = BlueCodeAnswer.Approved ? "Transaction " + BlueCodeAnswer.State : BlueCodeAnswer.Reason;
+            FunctionResult = BlueCodeAnswer.Approved;
+            SendElpayAnswer();
         }
         #endregion
     }

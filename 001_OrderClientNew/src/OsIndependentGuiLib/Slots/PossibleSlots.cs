@@ -9,6 +9,8 @@ namespace OsIndependentGuiLib.Slots
         internalondevicepoweroff,
         onshowwifisettings,
         onshowbluetoothsettings,
-        onupdateapp
+        onupdateapp,
+        onnumberentrydigit,
+        onnumberentryok
     }
 }
