@@ -2,7 +2,6 @@
 // code, or the default answer), its BlueCode payments and its Softpay payments and voids, with the terminal
 // configuration's BlueCode and Softpay settings.
 using System;
-using System.Linq;
 
 namespace UniversalPosWrapper
 {
@@ -33,13 +32,7 @@ namespace UniversalPosWrapper
 
 		/// <summary>Asks to void a Softpay payment ("#n": the n-th approved payment).</summary>
 		public ElpayRequestClass RequestSoftpayVoid (string traceNr)
-		{
-			traceNr = ResolveTraceNr (traceNr);
-			var approved = ApprovedPayments ().FirstOrDefault (a => (string) a.TraceNr == traceNr);
-			return SendElpayRequest (new ElpayRequestClass (true, TerminalConfiguration.Softpay) {
-				TraceNr = traceNr, Amount = approved == null ? 0 : (int) approved.TransactionAmount,
-			});
-		}
+			=> SendVoidRequest (TerminalConfiguration.Softpay, traceNr, "");
 
 		/// <summary>An answer to a question about a payform as the server reads it.</summary>
 		static string DescribeElpayInfo (object info)

@@ -25,11 +25,15 @@ namespace UniversalPosWrapper
 
 		/// <summary>Asks to void a card payment and, with a second trace number, its tip.</summary>
 		public ElpayRequestClass RequestElpayVoid (string traceNr, string tipTraceNr)
+			=> SendVoidRequest (TerminalConfiguration.Norbedor, traceNr, tipTraceNr ?? "");
+
+		/// <summary>Asks to void the payment of that trace number ("#n": the n-th approved one) with its amount.</summary>
+		ElpayRequestClass SendVoidRequest (ElpaySettingsClass settings, string traceNr, string tipTraceNr)
 		{
 			traceNr = ResolveTraceNr (traceNr);
 			var approved = ApprovedPayments ().FirstOrDefault (a => (string) a.TraceNr == traceNr);
-			return SendElpayRequest (new ElpayRequestClass (true, TerminalConfiguration.Norbedor) {
-				TraceNr = traceNr, TraceNr2 = ResolveTraceNr (tipTraceNr ?? ""), Amount = approved == null ? 0 : (int) approved.TransactionAmount,
+			return SendElpayRequest (new ElpayRequestClass (true, settings) {
+				TraceNr = traceNr, TraceNr2 = ResolveTraceNr (tipTraceNr), Amount = approved == null ? 0 : (int) approved.TransactionAmount,
 			});
 		}
 
