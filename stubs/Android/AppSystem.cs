@@ -125,6 +125,7 @@ namespace Android.Content
 		static readonly Dictionary<string, Java.Lang.Object> systemServices = new Dictionary<string, Java.Lang.Object> ();
 		static readonly List<(Context Context, BroadcastReceiver Receiver, IntentFilter Filter)> registeredReceivers
 			= new List<(Context, BroadcastReceiver, IntentFilter)> ();
+		static readonly Dictionary<string, Intent> stickyBroadcasts = new Dictionary<string, Intent> ();
 
 		/// <summary>The system services, one of each kind for the whole system, made on first request.</summary>
 		public virtual Java.Lang.Object GetSystemService (string name)
@@ -149,11 +150,18 @@ namespace Android.Content
 			get { lock (registeredReceivers) return registeredReceivers.ToList (); }
 		}
 
+		/// <summary>Registers the receiver; a sticky broadcast kept for the filter's actions reaches it at once and is
+		/// returned.</summary>
 		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
 		{
-			lock (registeredReceivers)
+			Intent sticky;
+			lock (registeredReceivers) {
 				registeredReceivers.Add ((this, receiver, filter));
-			return null;
+				sticky = stickyBroadcasts.Values.LastOrDefault (i => filter.HasAction (i.Action));
+			}
+			if (sticky != null)
+				Deliver (() => receiver.OnReceive (this, sticky));
+			return sticky;
 		}
 
 		public virtual void UnregisterReceiver (BroadcastReceiver receiver)
@@ -169,6 +177,15 @@ namespace Android.Content
 		{
 			foreach (var r in RegisteredReceivers.Where (r => r.Filter.HasAction (intent.Action)))
 				Deliver (() => r.Receiver.OnReceive (r.Context, intent));
+		}
+
+		/// <summary>Sends the intent as SendBroadcast does and keeps it, the last of its action, for receivers registered
+		/// later.</summary>
+		public virtual void SendStickyBroadcast (Intent intent)
+		{
+			lock (registeredReceivers)
+				stickyBroadcasts [intent.Action] = intent;
+			SendBroadcast (intent);
 		}
 
 		internal static void Deliver (Action action)

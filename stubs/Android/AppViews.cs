@@ -1,6 +1,6 @@
-// Stand-in for Mono.Android's views and widgets (android.view, android.widget, android.graphics.Rect) and for the
-// layout inflation of SetContentView: plain managed views that keep their id, text, visibility and children, so a
-// run or a test can read what the app shows.
+// Stand-in for Mono.Android's views and widgets (android.view, android.widget, android.graphics.Rect and Color) and
+// for the layout inflation of SetContentView: plain managed views that keep their id, text, colours, visibility and
+// children, so a run or a test can read what the app shows.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,6 +33,11 @@ namespace Android.Views
 		public int Height { get; set; }
 
 		public ViewTreeObserver ViewTreeObserver => viewTreeObserver ??= new ViewTreeObserver ();
+
+		/// <summary>The colour that SetBackgroundColor set; null while the view has no background of its own.</summary>
+		public Android.Graphics.Color? BackgroundColor { get; private set; }
+
+		public void SetBackgroundColor (Android.Graphics.Color color) => BackgroundColor = color;
 
 		/// <summary>True when this view and every parent are visible.</summary>
 		public bool IsShown {
@@ -247,11 +252,38 @@ namespace Android.Widget
 	public partial class TextView
 	{
 		public virtual string Text { get; set; } = "";
+
+		/// <summary>The colour that SetTextColor set; null while the text has the default colour.</summary>
+		public Android.Graphics.Color? TextColor { get; private set; }
+
+		public void SetTextColor (Android.Graphics.Color color) => TextColor = color;
 	}
 }
 
 namespace Android.Graphics
 {
+	/// <summary>An ARGB colour, as Mono.Android's Color.</summary>
+	public readonly struct Color
+	{
+		public Color (int argb) { A = (byte) (argb >> 24); R = (byte) (argb >> 16); G = (byte) (argb >> 8); B = (byte) argb; }
+
+		public byte A { get; }
+		public byte R { get; }
+		public byte G { get; }
+		public byte B { get; }
+
+		public int ToArgb () => A << 24 | R << 16 | G << 8 | B;
+
+		/// <summary>Parses #RRGGBB or #AARRGGBB, as android.graphics.Color.parseColor does.</summary>
+		public static Color ParseColor (string colorString)
+		{
+			if (colorString != null && colorString.StartsWith ('#') && (colorString.Length == 7 || colorString.Length == 9)
+				&& uint.TryParse (colorString.AsSpan (1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out var value))
+				return new Color ((int) (colorString.Length == 7 ? value | 0xFF000000 : value));
+			throw new Java.Lang.IllegalArgumentException ("Unknown color");
+		}
+	}
+
 	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
 	public sealed class Rect : Java.Lang.Object
 	{

@@ -209,6 +209,7 @@ namespace Java.Lang
 
 	public class RuntimeException : Exception { public RuntimeException (string message) : base (message) { } }
 	public class NullPointerException : RuntimeException { public NullPointerException (string message) : base (message) { } }
+	public class IllegalArgumentException : RuntimeException { public IllegalArgumentException (string message) : base (message) { } }
 	public class Error : Throwable { public Error (string message) : base (message) { } }
 	public class NoSuchMethodError : Error { public NoSuchMethodError (string message) : base (message) { } }
 	public class NoSuchFieldError : Error { public NoSuchFieldError (string message) : base (message) { } }

@@ -13,6 +13,8 @@
 // --downloads:   the device's download folder, where the app update looks for matrixneo.apk (default: "Download"
 //                in the temp folder).
 //
+// The screen print's first line shows the root window's background and text colours once a theme has set them.
+//
 // After each event the start prints what the Android system did for the app, a line "* ..." each: the intents
 // started, the vibrations and the ringtone played.
 //
@@ -27,7 +29,10 @@
 //                        the reader reads
 //   messages <text>|<text>...
 //                        the POS server sends waiter call messages, separated by |
-//   theme <file>         the POS server sends the theme in the XML file
+//   theme <file>         the POS server sends the theme in the XML file:
+//                        <Themes><Theme Name="..." BackColor="#RRGGBB" ForeColor="#RRGGBB" /></Themes>; the terminal
+//                        configuration's <Device Key="Theme" Value="..." /> names the one taken (default: "default")
+//   network off|on       the network goes down or comes back: the system's sticky connectivity broadcast
 //   pay <amount-in-cents> <reference> <subject...>
 //                        the POS server asks to pay by card (the payment SDK's UI) with the terminal's card payment settings
 //   void <tracenr> [<tip-tracenr>]
@@ -195,6 +200,13 @@ namespace AndroidHost
 					throw new ArgumentException ("softvoid needs <tracenr>");
 				((MainActivity) activity).StartEngine.GetPosSystem ().RequestSoftpayVoid (argument);
 				break;
+			case "network":
+				if (argument != "off" && argument != "on")
+					throw new ArgumentException ("network needs off or on");
+				var connectivity = new Android.Content.Intent (Android.Net.ConnectivityManager.ConnectivityAction);
+				connectivity.PutExtra (Android.Net.ConnectivityManager.ExtraNoConnectivity, argument == "off");
+				activity.SendStickyBroadcast (connectivity);
+				break;
 			case "theme":
 				((MainActivity) activity).StartEngine.GetPosSystem ().SendTheme (File.ReadAllText (argument));
 				break;
@@ -338,10 +350,28 @@ namespace AndroidHost
 		/// <summary>Prints the text of every shown view: texts as they are, buttons in brackets.</summary>
 		public static void PrintScreen (Activity activity)
 		{
-			Console.WriteLine ("+-- screen --");
+			var root = activity.FindViewById<FrameLayout> (Resource.Id.content_frame)?.GetChildAt (0);
+			var colours = root?.BackgroundColor is Android.Graphics.Color back
+				? " (background " + Hex (back) + ", text " + Hex (TextColorUnder (root)) + ")" : "";
+			Console.WriteLine ("+-- screen --" + colours);
 			var text = ScreenText (activity);
 			Console.Write (text.Length == 0 ? "| (nothing shown)\n" : text);
 			Console.WriteLine ("+------------");
+		}
+
+		static string Hex (Android.Graphics.Color? color)
+			=> color is Android.Graphics.Color c ? "#" + (c.ToArgb () & 0xFFFFFF).ToString ("X6", CultureInfo.InvariantCulture) : "default";
+
+		/// <summary>The colour of the first text under the view that has one set.</summary>
+		static Android.Graphics.Color? TextColorUnder (View view)
+		{
+			if (view is TextView text)
+				return text.TextColor;
+			if (view is ViewGroup group)
+				for (int i = 0; i < group.ChildCount; i++)
+					if (TextColorUnder (group.GetChildAt (i)) is Android.Graphics.Color color)
+						return color;
+			return null;
 		}
 
 		/// <summary>The text of every shown view, a line each.</summary>

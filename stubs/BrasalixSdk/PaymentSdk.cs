@@ -1,7 +1,7 @@
 // Stand-in for the Java half of the payment SDK and its card terminal (a payment service and a device): the Java-side
 // classes that the app's payment jobs reach, registered with the JVM stand-in, and the transaction screen that the
-// intent from createTransactionIntent opens. The screen approves a charge, approves a refund of an identifier that it
-// issued and fails one that it doesn't know, and computes merchant and customer receipts from the transaction's own
+// intent from createTransactionIntent opens. The screen approves a charge above zero and declines one of zero or less,
+// approves a refund of an identifier that it issued and fails one that it doesn't know, and computes merchant and customer receipts from the transaction's own
 // data. It behaves the same in every provider mode: there is no payment gateway here.
 using System;
 using System.Collections.Generic;
@@ -138,8 +138,9 @@ namespace BrasalixSdk
 				transaction.Fields ["amount"] = parameters.Fields ["amount"];
 				transaction.Fields ["currency"] = parameters.Fields ["currency"];
 				transaction.Fields ["customIdentifier"] = parameters.Fields.GetValueOrDefault ("customIdentifier");
-				approved = true;
-				issued [(string) transaction.Fields ["identifier"]] = transaction;
+				approved = ((Java.Math.BigDecimal) parameters.Fields ["amount"]).Value > 0;
+				if (approved)
+					issued [(string) transaction.Fields ["identifier"]] = transaction;
 			} else {
 				var refunded = (string) parameters.Fields ["transactionIdentifier"];
 				JavaObject original = null;
@@ -157,8 +158,9 @@ namespace BrasalixSdk
 				transaction.Fields ["paymentDetails"] = payment;
 			} else {
 				var details = new JavaObject (StatusDetails);
-				details.Fields ["description"] = "Refund declined";
-				details.Fields ["developerDescription"] = "No transaction with identifier " + transaction.Fields ["identifier"] + " to refund";
+				details.Fields ["description"] = type == "CHARGE" ? "Charge declined" : "Refund declined";
+				details.Fields ["developerDescription"] = type == "CHARGE" ? "Invalid amount " + transaction.Fields ["amount"]
+					: "No transaction with identifier " + transaction.Fields ["identifier"] + " to refund";
 				transaction.Fields ["statusDetails"] = details;
 			}
 			if (instance != null)

@@ -53,16 +53,21 @@ namespace OrderClient.Tests
 		}
 
 		[Fact]
-		public void BackgroundAndForegroundRunThePowerSlotsAndSignals ()
+		public void BackgroundAndForegroundRunThePowerSlotsAndSignalsAndTheConnectionFollowsTheNetwork ()
 		{
 			var (host, activity) = Launch ();
 			var nfc = NfcAdapter.GetDefaultAdapter (activity);
 			Assert.True (nfc.ForegroundDispatchEnabled);
+			AndroidHost.Program.RunEvent (host, activity, "network off");
+			host.RunUiLoop ();
+			Assert.Contains ("Connection: None", AndroidHost.Program.ScreenText (activity));
 
 			host.ToBackground ();
 			Assert.Contains (TLog.Lines, l => l.Contains ("Device power off"));
 			Assert.False (nfc.ForegroundDispatchEnabled);
 			Assert.Equal ("", AndroidHost.Program.ScreenText (activity));
+			AndroidHost.Program.RunEvent (host, activity, "network on");
+			host.RunUiLoop ();
 
 			host.ToForeground ();
 			Assert.Contains (TLog.Lines, l => l.Contains ("Device power on"));

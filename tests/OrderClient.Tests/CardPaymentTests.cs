@@ -76,9 +76,13 @@ namespace OrderClient.Tests
 		}
 
 		[Fact]
-		public void VoidOfAnUnknownTraceNumberAnswersFailedWithTheErrorCopiesAndNoTipRefund ()
+		public void DeclinedChargeAndVoidOfAnUnknownTraceNumberAnswerFailedWithTheErrorCopiesAndNoTipRefund ()
 		{
 			var (host, activity) = Launch ("<Norbedor MerchantErrorCopies='1' CustomerErrorCopies='2' />");
+			var declined = Run (host, activity, "pay 0 R-17 Trinkgeld");
+			Assert.Equal ((1, "Charge declined", "Invalid amount 0"), (declined.FehlerCode1, declined.FehlerText1, declined.FehlerText2));
+			Assert.Equal (new [] { "Händlerbeleg Zahlung", "Kundenbeleg Zahlung", "Kundenbeleg Zahlung" },
+				declined.Belegdaten.Select (b => b.Select (z => z.Text.Trim ()).First (t => t.Contains ("beleg"))));
 			Run (host, activity, "pay 200 R-17 Trinkgeld");
 
 			var answer = Run (host, activity, "void T-unknown #1");

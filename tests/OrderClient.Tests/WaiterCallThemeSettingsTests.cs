@@ -1,9 +1,11 @@
 using System.IO;
 using System.Linq;
 using Android.App;
+using Android.Graphics;
 using Android.Media;
 using Android.OS;
 using Android.Support.V4.Content;
+using Android.Widget;
 using OrderClient_New;
 using TCoreLib;
 using UniversalPosWrapper;
@@ -33,7 +35,8 @@ namespace OrderClient.Tests
 		static void SendTheme (ActivityHost host, MainActivity activity)
 		{
 			var theme = Path.GetTempFileName ();
-			File.WriteAllText (theme, "<Theme><Color Name=\"Background\" Value=\"#202020\" /></Theme>");
+			File.WriteAllText (theme, "<Themes><Theme Name=\"light\" BackColor=\"#FFFFFF\" ForeColor=\"#000000\" />"
+				+ "<Theme Name=\"dark\" BackColor=\"#102030\" ForeColor=\"#F0F0F0\" /></Themes>");
 			AndroidHost.Program.RunEvent (host, activity, "theme " + theme);
 			host.RunUiLoop ();
 			File.Delete (theme);
@@ -69,7 +72,10 @@ namespace OrderClient.Tests
 			var (host, activity) = LaunchWithTerminal ("<TerminalConfiguration><DoVibrate>false</DoVibrate><Device Key=\"Theme\" Value=\"dark\" /></TerminalConfiguration>");
 			SendTheme (host, activity);
 			Assert.Equal ("dark", activity.StartEngine.Theme.ThemeName);
-			Assert.Contains (TLog.Lines, l => l.Contains ("Theme loaded:dark"));
+			var root = (FrameLayout) activity.FindViewById<FrameLayout> (Resource.Id.content_frame).GetChildAt (0);
+			Assert.Equal (Color.ParseColor ("#102030"), root.BackgroundColor);
+			var settingsButton = (Button) ((FrameLayout) root.GetChildAt (0)).GetChildAt (6);
+			Assert.Equal (("Settings (F1)", Color.ParseColor ("#F0F0F0")), (settingsButton.Text, settingsButton.TextColor));
 
 			var vibrations = Vibrations (activity);
 			AndroidHost.Program.PressKey (activity, "F1");
@@ -83,6 +89,8 @@ namespace OrderClient.Tests
 			var (host, activity) = LaunchWithTerminal ("<TerminalConfiguration><DoVibrate>true</DoVibrate></TerminalConfiguration>");
 			SendTheme (host, activity);
 			Assert.Equal ("default", activity.StartEngine.Theme.ThemeName);
+			Assert.Contains (TLog.Lines, l => l.Contains ("Theme not found:default"));
+			Assert.Null (activity.FindViewById<FrameLayout> (Resource.Id.content_frame).GetChildAt (0).BackgroundColor);
 
 			var vibrations = Vibrations (activity);
 			AndroidHost.Program.PressKey (activity, "F1");
