@@ -1,8 +1,9 @@
 // Stand-in for the Java half of the payment SDK and its card terminal (a payment service and a device): the Java-side
 // classes that the app's payment jobs reach, registered with the JVM stand-in, and the transaction screen that the
-// intent from createTransactionIntent opens. The screen approves a charge above zero and declines one of zero or less,
-// approves a refund of an identifier that it issued and fails one that it doesn't know, and computes merchant and customer receipts from the transaction's own
-// data. It behaves the same in every provider mode: there is no payment gateway here.
+// intent from createTransactionIntent opens. The screen approves a charge above zero and declines one of zero or
+// less, approves a refund of an identifier that it issued and fails one that it doesn't know, and computes merchant
+// and customer receipts from the transaction's own data. It behaves the same in every provider mode: there is no
+// payment gateway here.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -133,6 +134,7 @@ namespace BrasalixSdk
 			transaction.Fields ["merchantIdentifier"] = instance?.Fields.GetValueOrDefault ("merchantIdentifier");
 			transaction.Fields ["dateTime"] = DateTime.Now;
 			bool approved;
+			string declined, reason;
 			if (type == "CHARGE") {
 				transaction.Fields ["identifier"] = "T" + (++nextIdentifier).ToString ("D8", CultureInfo.InvariantCulture) + Guid.NewGuid ().ToString ("N").Substring (0, 8);
 				transaction.Fields ["amount"] = parameters.Fields ["amount"];
@@ -141,6 +143,7 @@ namespace BrasalixSdk
 				approved = ((Java.Math.BigDecimal) parameters.Fields ["amount"]).Value > 0;
 				if (approved)
 					issued [(string) transaction.Fields ["identifier"]] = transaction;
+				(declined, reason) = ("Charge declined", "Invalid amount " + transaction.Fields ["amount"]);
 			} else {
 				var refunded = (string) parameters.Fields ["transactionIdentifier"];
 				JavaObject original = null;
@@ -150,6 +153,7 @@ namespace BrasalixSdk
 					transaction.Fields ["currency"] = original.Fields ["currency"];
 				}
 				transaction.Fields ["identifier"] = refunded;
+				(declined, reason) = ("Refund declined", "No transaction with identifier " + refunded + " to refund");
 			}
 			transaction.Fields ["status"] = Jvm.GetStaticField ("io/brasalix/transactions/TransactionStatus", approved ? "APPROVED" : "FAILED");
 			if (approved) {
@@ -158,9 +162,8 @@ namespace BrasalixSdk
 				transaction.Fields ["paymentDetails"] = payment;
 			} else {
 				var details = new JavaObject (StatusDetails);
-				details.Fields ["description"] = type == "CHARGE" ? "Charge declined" : "Refund declined";
-				details.Fields ["developerDescription"] = type == "CHARGE" ? "Invalid amount " + transaction.Fields ["amount"]
-					: "No transaction with identifier " + transaction.Fields ["identifier"] + " to refund";
+				details.Fields ["description"] = declined;
+				details.Fields ["developerDescription"] = reason;
 				transaction.Fields ["statusDetails"] = details;
 			}
 			if (instance != null)

@@ -30,12 +30,8 @@ namespace UniversalPosWrapper
 			if (e == null)
 				return;
 			var n = Norbedor;
+			LoadPaymentSettings (e, n);
 			n.PayformId = NorbedorInt (e, "Payform", n.PayformId);
-			n.ProviderMode = NorbedorText (e, "ProviderMode", n.ProviderMode);
-			n.MerchantIdentifier = NorbedorText (e, "MerchantIdentifier", n.MerchantIdentifier);
-			n.MerchantSecret = NorbedorText (e, "MerchantSecret", n.MerchantSecret);
-			n.PrinterId = NorbedorInt (e, "PrinterId", n.PrinterId);
-			n.PrinterWidth = NorbedorInt (e, "PrinterWidth", n.PrinterWidth);
 			n.Currency = NorbedorText (e, "Currency", n.Currency);
 			n.MerchantCopiesFirst = bool.Parse (NorbedorText (e, "MerchantCopiesFirst", n.MerchantCopiesFirst.ToString ()));
 			n.MerchantCopies = NorbedorInt (e, "MerchantCopies", n.MerchantCopies);
@@ -48,8 +44,6 @@ namespace UniversalPosWrapper
 				n.HeaderLinesMerchant.Add (line.InnerText);
 			foreach (XmlElement line in e.GetElementsByTagName ("Footer"))
 				n.FooterLines.Add (line.InnerText);
-			foreach (XmlElement map in e.GetElementsByTagName ("PayformMapping"))
-				n.PayformMapping [map.GetAttribute ("Card")] = NorbedorInt (map, "Payform", 0);
 		}
 
 		static string NorbedorText (XmlElement e, string attribute, string fallback)
