@@ -6,6 +6,7 @@ using Android.Widget;
 using OrderClient_New;
 using OsIndependentGuiLib;
 using TCoreLib;
+using UniversalPosWrapper;
 using Xunit;
 
 namespace OrderClient.Tests
@@ -24,8 +25,24 @@ namespace OrderClient.Tests
 			return (host, host.Launch<MainActivity> ());
 		}
 
-		static FrameLayout.LayoutParams RootWindow (MainActivity activity)
-			=> (FrameLayout.LayoutParams) activity.FindViewById<FrameLayout> (Resource.Id.content_frame).GetChildAt (0).LayoutParameters;
+		/// <summary>Launches with the terminal configuration that the POS server stand-in reads from the XML.</summary>
+		internal static (ActivityHost Host, MainActivity Activity) LaunchWithTerminal (string terminalXml)
+		{
+			var file = Path.GetTempFileName ();
+			File.WriteAllText (file, terminalXml);
+			PosSystem.ConfigurationFile = file;
+			try {
+				var (host, activity) = Launch ();
+				activity.StartEngine.GetPosSystem ();
+				return (host, activity);
+			} finally {
+				PosSystem.ConfigurationFile = null;
+				File.Delete (file);
+			}
+		}
+
+		internal static FrameLayout RootWindow (MainActivity activity)
+			=> (FrameLayout) activity.FindViewById<FrameLayout> (Resource.Id.content_frame).GetChildAt (0);
 
 		[Fact]
 		public void StartUpShowsTheStartScreenSizedBySettingsOrDefaults ()
@@ -34,7 +51,7 @@ namespace OrderClient.Tests
 			File.WriteAllText (settings, "<AppSettings><Language>en</Language><ScreenXOffset>10</ScreenXOffset><ScreenXRightOffset>6</ScreenXRightOffset>"
 				+ "<ScreenYOffset>20</ScreenYOffset><ScreenYTopOffset>24</ScreenYTopOffset></AppSettings>");
 			var (_, activity) = Launch (settings);
-			var root = RootWindow (activity);
+			var root = (FrameLayout.LayoutParams) RootWindow (activity).LayoutParameters;
 			Assert.Equal ((704, 1236), (root.Width, root.Height));
 			Assert.Equal ("en", activity.StartEngine.GuiVariables.GetState ("appsettingslanguage"));
 			Assert.Equal ("False", activity.StartEngine.GuiVariables.GetState ("showpleasewait"));
@@ -46,7 +63,7 @@ namespace OrderClient.Tests
 			File.Delete (settings);
 
 			(_, activity) = Launch (null);
-			root = RootWindow (activity);
+			root = (FrameLayout.LayoutParams) RootWindow (activity).LayoutParameters;
 			Assert.Equal ((720, 1280), (root.Width, root.Height));
 			Assert.Equal ("de", activity.StartEngine.GuiVariables.GetState ("appsettingslanguage"));
 			Assert.Contains ("Hardware-ID: ", AndroidHost.Program.ScreenText (activity));

@@ -1,10 +1,8 @@
-using System.IO;
 using System.Linq;
 using Android.App;
 using OrderClient_New;
 using OsIndependentGuiLib;
 using TCoreLib;
-using UniversalPosWrapper;
 using Xunit;
 
 namespace OrderClient.Tests
@@ -16,15 +14,9 @@ namespace OrderClient.Tests
 
 		static (ActivityHost Host, MainActivity Activity) Launch (string terminal)
 		{
-			var file = Path.GetTempFileName ();
-			File.WriteAllText (file, "<TerminalConfiguration>" + terminal + "</TerminalConfiguration>");
-			PosSystem.ConfigurationFile = file;
-			var (host, activity) = AppStartTests.Launch ();
-			activity.StartEngine.GetPosSystem ();
-			PosSystem.ConfigurationFile = null;
-			File.Delete (file);
+			var launched = AppStartTests.LaunchWithTerminal ("<TerminalConfiguration>" + terminal + "</TerminalConfiguration>");
 			TLog.Clear ();
-			return (host, activity);
+			return launched;
 		}
 
 		static T Run<T> (ActivityHost host, MainActivity activity, string line)

@@ -1,11 +1,9 @@
-using System.IO;
 using System.Linq;
 using Android.App;
 using IO.Brasalix.UI.Shared;
 using OrderClient_New;
 using OsIndependentGuiLib;
 using TCoreLib;
-using UniversalPosWrapper;
 using Xunit;
 
 namespace OrderClient.Tests
@@ -13,21 +11,10 @@ namespace OrderClient.Tests
 	/// <summary>Jobs 6 and 7: card payment and void through the payment SDK's UI, asked for by the POS server.</summary>
 	public class CardPaymentTests
 	{
-		static (ActivityHost Host, MainActivity Activity) Launch (string terminal = null)
+		static (ActivityHost Host, MainActivity Activity) Launch (string terminal = "")
 		{
 			BrasalixSdk.PaymentSdk.Register ();
-			string file = null;
-			if (terminal != null) {
-				file = Path.GetTempFileName ();
-				File.WriteAllText (file, "<TerminalConfiguration>" + terminal + "</TerminalConfiguration>");
-			}
-			PosSystem.ConfigurationFile = file;
-			var (host, activity) = AppStartTests.Launch ();
-			activity.StartEngine.GetPosSystem ();
-			PosSystem.ConfigurationFile = null;
-			if (file != null)
-				File.Delete (file);
-			return (host, activity);
+			return AppStartTests.LaunchWithTerminal ("<TerminalConfiguration>" + terminal + "</TerminalConfiguration>");
 		}
 
 		static ElpayAnswerClass Run (ActivityHost host, MainActivity activity, string line)

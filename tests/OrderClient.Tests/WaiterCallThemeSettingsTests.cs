@@ -8,7 +8,6 @@ using Android.Support.V4.Content;
 using Android.Widget;
 using OrderClient_New;
 using TCoreLib;
-using UniversalPosWrapper;
 using Xunit;
 
 namespace OrderClient.Tests
@@ -18,19 +17,6 @@ namespace OrderClient.Tests
 	{
 		static int Vibrations (Activity activity)
 			=> ((Vibrator) activity.GetSystemService (Android.Content.Context.VibratorService)).Vibrations.Count;
-
-		static (ActivityHost Host, MainActivity Activity) LaunchWithTerminal (string terminalXml)
-		{
-			var file = Path.GetTempFileName ();
-			File.WriteAllText (file, terminalXml);
-			PosSystem.ConfigurationFile = file;
-			try {
-				return AppStartTests.Launch ();
-			} finally {
-				PosSystem.ConfigurationFile = null;
-				File.Delete (file);
-			}
-		}
 
 		static void SendTheme (ActivityHost host, MainActivity activity)
 		{
@@ -69,10 +55,10 @@ namespace OrderClient.Tests
 		[Fact]
 		public void ThemeLoadsUnderTheTerminalsThemeNameAndTakesItsDoVibrate ()
 		{
-			var (host, activity) = LaunchWithTerminal ("<TerminalConfiguration><DoVibrate>false</DoVibrate><Device Key=\"Theme\" Value=\"dark\" /></TerminalConfiguration>");
+			var (host, activity) = AppStartTests.LaunchWithTerminal ("<TerminalConfiguration><DoVibrate>false</DoVibrate><Device Key=\"Theme\" Value=\"dark\" /></TerminalConfiguration>");
 			SendTheme (host, activity);
 			Assert.Equal ("dark", activity.StartEngine.Theme.ThemeName);
-			var root = (FrameLayout) activity.FindViewById<FrameLayout> (Resource.Id.content_frame).GetChildAt (0);
+			var root = AppStartTests.RootWindow (activity);
 			Assert.Equal (Color.ParseColor ("#102030"), root.BackgroundColor);
 			var settingsButton = (Button) ((FrameLayout) root.GetChildAt (0)).GetChildAt (6);
 			Assert.Equal (("Settings (F1)", Color.ParseColor ("#F0F0F0")), (settingsButton.Text, settingsButton.TextColor));
@@ -86,11 +72,11 @@ namespace OrderClient.Tests
 		[Fact]
 		public void WithoutAThemeNameTheThemeIsDefaultAndButtonsBuzzWhenDoVibrateIsOn ()
 		{
-			var (host, activity) = LaunchWithTerminal ("<TerminalConfiguration><DoVibrate>true</DoVibrate></TerminalConfiguration>");
+			var (host, activity) = AppStartTests.LaunchWithTerminal ("<TerminalConfiguration><DoVibrate>true</DoVibrate></TerminalConfiguration>");
 			SendTheme (host, activity);
 			Assert.Equal ("default", activity.StartEngine.Theme.ThemeName);
 			Assert.Contains (TLog.Lines, l => l.Contains ("Theme not found:default"));
-			Assert.Null (activity.FindViewById<FrameLayout> (Resource.Id.content_frame).GetChildAt (0).BackgroundColor);
+			Assert.Null (AppStartTests.RootWindow (activity).BackgroundColor);
 
 			var vibrations = Vibrations (activity);
 			AndroidHost.Program.PressKey (activity, "F1");

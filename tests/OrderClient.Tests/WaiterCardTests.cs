@@ -1,8 +1,6 @@
-using System.IO;
 using Android.App;
 using BindingOm7SDK;
 using OrderClient_New;
-using UniversalPosWrapper;
 using Xunit;
 
 namespace OrderClient.Tests
@@ -11,17 +9,7 @@ namespace OrderClient.Tests
 	public class WaiterCardTests
 	{
 		static (ActivityHost Host, MainActivity Activity) Launch ()
-		{
-			var file = Path.GetTempFileName ();
-			File.WriteAllText (file, "<TerminalConfiguration><Waiter Id=\"7\" Name=\"Anna\"><Card>04A23F11</Card><Card>4711</Card></Waiter></TerminalConfiguration>");
-			PosSystem.ConfigurationFile = file;
-			try {
-				return AppStartTests.Launch ();
-			} finally {
-				PosSystem.ConfigurationFile = null;
-				File.Delete (file);
-			}
-		}
+			=> AppStartTests.LaunchWithTerminal ("<TerminalConfiguration><Waiter Id=\"7\" Name=\"Anna\"><Card>04A23F11</Card><Card>4711</Card></Waiter></TerminalConfiguration>");
 
 		static string Run (ActivityHost host, MainActivity activity, string line)
 		{
