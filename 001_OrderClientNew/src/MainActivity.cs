@@ -60,7 +60,8 @@ namespace OrderClient_New
             public void OnGlobalLayout()
             {
                 var r = new Android.Graphics.Rect();
-                var screenHeight = mScreenheight;
+                mDecorView.GetWindowVisibleDisplayFrame(r);
+                var screenHeight = mDecorView.RootView.Height;
 
                 var keypadHeight = screenHeight - r.Bottom;
                 if (keypadHeight > screenHeight * 0.15)

@@ -34,6 +34,24 @@ namespace Android.Views
 
 		public ViewTreeObserver ViewTreeObserver => viewTreeObserver ??= new ViewTreeObserver ();
 
+		/// <summary>The topmost view of the tree that this view is in.</summary>
+		public View RootView {
+			get {
+				View v = this;
+				while (v.Parent is View parent)
+					v = parent;
+				return v;
+			}
+		}
+
+		/// <summary>Fills the rect with the part of the window that is visible: no soft keyboard covers it here, so it
+		/// reaches down to the root view's height (no widths are kept here).</summary>
+		public void GetWindowVisibleDisplayFrame (Android.Graphics.Rect outRect)
+		{
+			outRect.Top = 0;
+			outRect.Bottom = RootView.Height;
+		}
+
 		/// <summary>The colour that SetBackgroundColor set; null while the view has no background of its own.</summary>
 		public Android.Graphics.Color? BackgroundColor { get; private set; }
 
