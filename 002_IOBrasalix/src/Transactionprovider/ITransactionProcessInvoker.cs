@@ -418,16 +418,19 @@ namespace IO.Brasalix.Transactionprovider {
 			if (id_continueWithCustomerSignature_arrayBZ == IntPtr.Zero)
 				id_continueWithCustomerSignature_arrayBZ = JNIEnv.GetMethodID (class_ref, "continueWithCustomerSignature", "([BZ)V");
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_continueWithCustomerSignature_arrayBZ, __args);
-			// After the call, the Java array's contents are copied back into p0, so writes made on
-			// the Java side show up in the caller's array. The local reference is then freed. Both
-			// steps run only for a non-null p0.
-			if (p0 != null) {
-				JNIEnv.CopyArray (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_continueWithCustomerSignature_arrayBZ, __args);
+			} finally {
+				// After the call, the Java array's contents are copied back into p0, so writes made on
+				// the Java side show up in the caller's array. The local reference is then freed. Both
+				// steps run only for a non-null p0.
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 		}
 
