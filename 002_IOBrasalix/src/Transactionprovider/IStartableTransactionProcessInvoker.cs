@@ -440,15 +440,18 @@ namespace IO.Brasalix.Transactionprovider {
 			// NewArray creates a Java byte array holding a copy of p0's contents. This native
 			// copy, not p0 itself, is what the Java method receives.
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_continueWithCustomerSignature_arrayBZ, __args);
-			// Copies the Java array's contents back into p0 so changes made by the Java side reach
-			// the managed caller, and then frees the local array reference.
-			if (p0 != null) {
-				JNIEnv.CopyArray (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_continueWithCustomerSignature_arrayBZ, __args);
+			} finally {
+				// Copies the Java array's contents back into p0 so changes made by the Java side reach
+				// the managed caller, and then frees the local array reference.
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 		}
 
