@@ -342,7 +342,7 @@ namespace OrderClient_New
             {
                 if (m_vibrator == null)
                 {
-                    m_vibrator = (Vibrator)CurrentActivity.GetSystemService("vibrator".ToString());
+                    m_vibrator = (Vibrator)CurrentActivity.GetSystemService(Context.VibratorService);
                 }
                 return m_vibrator;
             }
@@ -427,7 +427,7 @@ namespace OrderClient_New
                 var filters = new[] { tagDetected2, filter, tagDetected };
                 var intent = new Intent(this, GetType()).AddFlags(ActivityFlags.SingleTop);
 
-                PendingIntentFlags pintflags = (int)Android.OS.Build.VERSION.SdkInt >= 31 ? PendingIntentFlags.Mutable | PendingIntentFlags.UpdateCurrent : PendingIntentFlags.UpdateCurrent;
+                PendingIntentFlags pintflags = Build.VERSION.SdkInt >= BuildVersionCodes.S ? PendingIntentFlags.Mutable | PendingIntentFlags.UpdateCurrent : PendingIntentFlags.UpdateCurrent;
                 var pintent = PendingIntent.GetActivity(this, 0, intent, pintflags);
                 
                 try
@@ -441,9 +441,8 @@ namespace OrderClient_New
                         TLog.Info("No Nfc Adapter detected");
                     }
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
-                    var str = e.Message;
                 }
                 CardReaderSignalsConnected = true;
             }
@@ -503,7 +502,7 @@ namespace OrderClient_New
         {
             if (notificationManager == null)
             {                
-                if ((int)Build.VERSION.SdkInt < 26) { return; }
+                if (Build.VERSION.SdkInt < BuildVersionCodes.O) { return; }
 
                 var channelName = "MatrixNeo Notifications";
                 string channelDescription = "MatrixNeo Messages appear in this channel";
@@ -540,9 +539,8 @@ namespace OrderClient_New
                     }
                 }
             }
-			catch (Exception e)
+			catch (Exception)
 			{
-                var str = e.Message;                
 			}
             
 
