@@ -18,7 +18,7 @@ namespace IO.Brasalix.UI.Paybutton.View {
 		public interface IInteraction : IJavaObject, IDisposable, IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.brasalix.ui.paybutton.view']/class[@name='ReadCardFragment']/interface[@name='Interaction']/method[@name='onReadCardAbortButtonClicked' and count(parameter)=0]"
-			[Register ("onReadCardAbortButtonClicked", "()V", "GetOnReadCardAbortButtonClickedHandler:IO.Brasalix.UI.Paybutton.View.ReadCardFragment/IInteractionInvoker, BraleLix")]
+			[Register ("onReadCardAbortButtonClicked", "()V", "GetOnReadCardAbortButtonClickedHandler:IO.Brasalix.UI.Paybutton.View.ReadCardFragment/IInteractionInvoker, BrasaLixUIBindings")]
 			void OnReadCardAbortButtonClicked ();
 		}
 

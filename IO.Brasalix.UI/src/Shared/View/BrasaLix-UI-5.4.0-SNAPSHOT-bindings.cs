@@ -253,10 +253,10 @@ namespace IO.Brasalix.UI.Shared.View {
 		[global::Android.Runtime.Register ("io/brasalix/ui/shared/view/ErrorFragment$Interaction", "", "IO.Brasalix.UI.Shared.View.ErrorFragment/IInteractionInvoker")]
 		public interface IInteraction : IJavaObject, IDisposable, IJavaPeerable {
 
-			[global::Android.Runtime.Register ("onErrorCloseButtonClicked", "()V", "GetOnErrorCloseButtonClickedHandler:IO.Brasalix.UI.Shared.View.ErrorFragment/IInteractionInvoker, BraleLix")]
+			[global::Android.Runtime.Register ("onErrorCloseButtonClicked", "()V", "GetOnErrorCloseButtonClickedHandler:IO.Brasalix.UI.Shared.View.ErrorFragment/IInteractionInvoker, BrasaLixUIBindings")]
 			void OnErrorCloseButtonClicked ();
 
-			[global::Android.Runtime.Register ("onErrorRetryButtonClicked", "()V", "GetOnErrorRetryButtonClickedHandler:IO.Brasalix.UI.Shared.View.ErrorFragment/IInteractionInvoker, BraleLix")]
+			[global::Android.Runtime.Register ("onErrorRetryButtonClicked", "()V", "GetOnErrorRetryButtonClickedHandler:IO.Brasalix.UI.Shared.View.ErrorFragment/IInteractionInvoker, BrasaLixUIBindings")]
 			void OnErrorRetryButtonClicked ();
 
 		}
