@@ -11,7 +11,7 @@ using Xunit;
 
 namespace OrderClient.Tests
 {
-	/// <summary>Jobs 1, 2 and 5: MainActivity driven through the host class, as the start program does.</summary>
+	/// <summary>Start-up, to background and back, and keys: MainActivity driven through the host class, as the start program does.</summary>
 	public class AppStartTests
 	{
 		internal static (ActivityHost Host, MainActivity Activity) Launch (string appSettingsFile = null)

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace OrderClient.Tests
 {
-	/// <summary>Jobs 8, 9 and 10: the POS server's question about a payform, BlueCode payments, Softpay payments and voids.</summary>
+	/// <summary>The POS server's question about a payform, BlueCode payments, Softpay payments and voids.</summary>
 	public class BlueCodeSoftpayTests
 	{
 		const string BlueCodePayforms = "<CameraId>2</CameraId><BlueCodePayform Id='30' Manual='true' /><BlueCodePayform Id='31' Manual='false' />";

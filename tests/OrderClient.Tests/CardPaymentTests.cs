@@ -8,7 +8,7 @@ using Xunit;
 
 namespace OrderClient.Tests
 {
-	/// <summary>Jobs 6 and 7: card payment and void through the payment SDK's UI, asked for by the POS server.</summary>
+	/// <summary>Card payment and void through the payment SDK's UI, asked for by the POS server.</summary>
 	public class CardPaymentTests
 	{
 		static (ActivityHost Host, MainActivity Activity) Launch (string terminal = "")

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace OrderClient.Tests
 {
-	/// <summary>Jobs 11, 12 and 13: waiter call messages, the theme and the device settings, from the start.</summary>
+	/// <summary>Waiter call messages, the theme and the device settings, from the start.</summary>
 	public class WaiterCallThemeSettingsTests
 	{
 		static int Vibrations (Activity activity)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace OrderClient.Tests
 {
-	/// <summary>Jobs 3 and 4: waiter cards by NFC and by magnetic stripe (Orderman 7).</summary>
+	/// <summary>Waiter cards by NFC and by magnetic stripe (Orderman 7).</summary>
 	public class WaiterCardTests
 	{
 		static (ActivityHost Host, MainActivity Activity) Launch ()
