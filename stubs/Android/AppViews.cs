@@ -160,7 +160,7 @@ namespace Android.Views
 
 		internal ViewTreeObserver () { }
 
-		public void AddOnGlobalLayoutListener (IOnGlobalLayoutListener victim) => globalLayoutListeners.Add (victim);
+		public void AddOnGlobalLayoutListener (IOnGlobalLayoutListener listener) => globalLayoutListeners.Add (listener);
 
 		/// <summary>Tells every global layout listener that a layout pass happened.</summary>
 		public void DispatchOnGlobalLayout ()
