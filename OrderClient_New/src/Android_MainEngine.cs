@@ -232,7 +232,7 @@ namespace OrderClient_New
             SetCreditCardModulActive(true, "StartNorbeDorActivity");
             ActiveCreditCardTransaction = PossibleActiveCreditCardTransaction.norbedor;
 
-            MainActivity.CurrentActivity.StartActivityForResult(intent, 1001);
+            MainActivity.CurrentActivity.StartActivityForResult(intent, BrasalixUi.RequestCodePayment);
         }
 
         protected override void NorbedorDoVoid(string TraceNr, string StornoKennzeichen)
@@ -422,7 +422,7 @@ namespace OrderClient_New
 
         public void EvalueStartedActivityResult(int requestCode, Result resultCode, Intent data)
         {
-            if (requestCode == 1001)
+            if (requestCode == BrasalixUi.RequestCodePayment)
             {
 
                 ElpayAnswer.FehlerText1 = "";

@@ -12,6 +12,7 @@ using Android.Media;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
+using IO.Brasalix.UI.Shared;
 
 namespace OrderClient_New
 {
@@ -370,7 +371,7 @@ namespace OrderClient_New
             int intresultcode = (int)resultCode;
             TLog.Info("OnActivityResultCalled. RequestCode:" + TConvertClass.IntToString(requestCode) + " ResultCode:" + TConvertClass.IntToString(intresultcode));
 
-            if (requestCode == 1001)
+            if (requestCode == BrasalixUi.RequestCodePayment)
             {
                 StartEngine.EvalueStartedActivityResult(requestCode, resultCode, data);
             }
