@@ -12,7 +12,7 @@ namespace OrderClient_New
         }
 
         /// <summary>The device's hardware identifier: its serial number.</summary>
-        public static string Version
+        public static string SerialNumber
         {
             get
             {

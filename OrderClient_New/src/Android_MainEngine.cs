@@ -68,7 +68,7 @@ namespace OrderClient_New
             AppDomain.CurrentDomain.UnhandledException += CurrentDomainOnUnhandledException;
             TaskScheduler.UnobservedTaskException += TaskSchedulerOnUnobservedTaskException;
 
-            string SerialNr = Android_DeviceHardware.Version;
+            string SerialNr = Android_DeviceHardware.SerialNumber;
             string Hw = Android_DeviceHardware.CalcHardwarePlatForm().ToString();
 
 
