@@ -31,21 +31,21 @@ namespace UniversalPosWrapper
 			LoadPaymentSettings (root ["BlueCode"], BlueCode);
 			LoadPaymentSettings (root ["Softpay"], Softpay);
 			if (root ["Softpay"] != null)
-				Softpay.PayformId = NorbedorInt (root ["Softpay"], "Payform", Softpay.PayformId);
+				Softpay.PayformId = AttributeInt (root ["Softpay"], "Payform", Softpay.PayformId);
 		}
 
 		static void LoadPaymentSettings (XmlElement e, ElpaySettingsClass s)
 		{
 			if (e == null)
 				return;
-			s.ProviderMode = NorbedorText (e, "ProviderMode", s.ProviderMode);
-			s.MerchantIdentifier = NorbedorText (e, "MerchantIdentifier", s.MerchantIdentifier);
-			s.MerchantSecret = NorbedorText (e, "MerchantSecret", s.MerchantSecret);
-			s.MerchantBranch = NorbedorText (e, "MerchantBranch", s.MerchantBranch);
-			s.PrinterId = NorbedorInt (e, "PrinterId", s.PrinterId);
-			s.PrinterWidth = NorbedorInt (e, "PrinterWidth", s.PrinterWidth);
+			s.ProviderMode = AttributeText (e, "ProviderMode", s.ProviderMode);
+			s.MerchantIdentifier = AttributeText (e, "MerchantIdentifier", s.MerchantIdentifier);
+			s.MerchantSecret = AttributeText (e, "MerchantSecret", s.MerchantSecret);
+			s.MerchantBranch = AttributeText (e, "MerchantBranch", s.MerchantBranch);
+			s.PrinterId = AttributeInt (e, "PrinterId", s.PrinterId);
+			s.PrinterWidth = AttributeInt (e, "PrinterWidth", s.PrinterWidth);
 			foreach (XmlElement map in e.GetElementsByTagName ("PayformMapping"))
-				s.PayformMapping [map.GetAttribute ("Card")] = NorbedorInt (map, "Payform", 0);
+				s.PayformMapping [map.GetAttribute ("Card")] = AttributeInt (map, "Payform", 0);
 		}
 	}
 }

@@ -31,13 +31,13 @@ namespace UniversalPosWrapper
 				return;
 			var n = Norbedor;
 			LoadPaymentSettings (e, n);
-			n.PayformId = NorbedorInt (e, "Payform", n.PayformId);
-			n.Currency = NorbedorText (e, "Currency", n.Currency);
-			n.MerchantCopiesFirst = bool.Parse (NorbedorText (e, "MerchantCopiesFirst", n.MerchantCopiesFirst.ToString ()));
-			n.MerchantCopies = NorbedorInt (e, "MerchantCopies", n.MerchantCopies);
-			n.CustomerCopies = NorbedorInt (e, "CustomerCopies", n.CustomerCopies);
-			n.MerchantErrorCopies = NorbedorInt (e, "MerchantErrorCopies", n.MerchantErrorCopies);
-			n.CustomerErrorCopies = NorbedorInt (e, "CustomerErrorCopies", n.CustomerErrorCopies);
+			n.PayformId = AttributeInt (e, "Payform", n.PayformId);
+			n.Currency = AttributeText (e, "Currency", n.Currency);
+			n.MerchantCopiesFirst = bool.Parse (AttributeText (e, "MerchantCopiesFirst", n.MerchantCopiesFirst.ToString ()));
+			n.MerchantCopies = AttributeInt (e, "MerchantCopies", n.MerchantCopies);
+			n.CustomerCopies = AttributeInt (e, "CustomerCopies", n.CustomerCopies);
+			n.MerchantErrorCopies = AttributeInt (e, "MerchantErrorCopies", n.MerchantErrorCopies);
+			n.CustomerErrorCopies = AttributeInt (e, "CustomerErrorCopies", n.CustomerErrorCopies);
 			foreach (XmlElement line in e.GetElementsByTagName ("Header"))
 				n.HeaderLines.Add (line.InnerText);
 			foreach (XmlElement line in e.GetElementsByTagName ("MerchantHeader"))
@@ -46,10 +46,10 @@ namespace UniversalPosWrapper
 				n.FooterLines.Add (line.InnerText);
 		}
 
-		static string NorbedorText (XmlElement e, string attribute, string fallback)
+		static string AttributeText (XmlElement e, string attribute, string fallback)
 			=> e.HasAttribute (attribute) ? e.GetAttribute (attribute) : fallback;
 
-		static int NorbedorInt (XmlElement e, string attribute, int fallback)
+		static int AttributeInt (XmlElement e, string attribute, int fallback)
 			=> e.HasAttribute (attribute) ? int.Parse (e.GetAttribute (attribute), CultureInfo.InvariantCulture) : fallback;
 	}
 
