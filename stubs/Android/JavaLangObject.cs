@@ -41,8 +41,7 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = value == IntPtr.Zero ? Jvm.RawRef (this) : value;
-			value = handle;
-			Jvm.BindPeer (value, this);
+			Jvm.BindPeer (handle, this);
 		}
 
 		/// <summary>True while this managed object is not the peer of a Java-side object.</summary>
