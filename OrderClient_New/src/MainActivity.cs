@@ -51,11 +51,11 @@ namespace OrderClient_New
             private int mScreenheight;
             private View mDecorView;
 
-            public OnGlobalLayoutListener(int mioScreenheight, View mioDecorView)
+            public OnGlobalLayoutListener(int screenHeight, View decorView)
                 : base()
             {
-                mScreenheight = mioScreenheight;
-                mDecorView = mioDecorView;
+                mScreenheight = screenHeight;
+                mDecorView = decorView;
             }
 
             public void OnGlobalLayout()
