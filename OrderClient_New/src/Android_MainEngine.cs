@@ -708,8 +708,7 @@ namespace OrderClient_New
         public override void UpdateApp()
         {
             // try to update directly
-            string errorDescription = "";
-            Android_Updater.Update("matrixneo.apk", out errorDescription);
+            Android_Updater.Update("matrixneo.apk", out _);
         }
 
         protected override OsIndependentKeyboard CreateKeyboardInstance()
