@@ -36,7 +36,6 @@ namespace OsIndependentGuiLib
         public const string ShowErrorState = "showerror";
         public const string ErrorMessageState = "errormessage";
         public const string DevicePowerState = "devicepower";
-        public const string AppSettingsLanguageState = "appsettingslanguage";
 
         public static OsIndependentMainEngine GlobEngine;
 
