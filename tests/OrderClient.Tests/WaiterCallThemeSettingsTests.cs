@@ -49,7 +49,7 @@ namespace OrderClient.Tests
 			Assert.Contains ("| 1. Table 4: bill\n| 2. Table 7: waiter\n", screen);
 			Assert.Equal (rings + 1, ringtone.PlayCount);
 			Assert.False (ringtone.IsPlaying);
-			Assert.Equal (500, ((Vibrator) activity.GetSystemService ("vibrator")).Vibrations.Last ());
+			Assert.Equal (500, ((Vibrator) activity.GetSystemService (Android.Content.Context.VibratorService)).Vibrations.Last ());
 		}
 
 		[Fact]
@@ -81,7 +81,7 @@ namespace OrderClient.Tests
 			var vibrations = Vibrations (activity);
 			AndroidHost.Program.PressKey (activity, "F1");
 			Assert.Equal (vibrations + 1, Vibrations (activity));
-			Assert.Equal (75, ((Vibrator) activity.GetSystemService ("vibrator")).Vibrations.Last ());
+			Assert.Equal (75, ((Vibrator) activity.GetSystemService (Android.Content.Context.VibratorService)).Vibrations.Last ());
 		}
 
 		[Fact]
