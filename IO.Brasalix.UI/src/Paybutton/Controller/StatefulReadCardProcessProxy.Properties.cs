@@ -25,8 +25,8 @@ namespace IO.Brasalix.UI.Paybutton.Controller {
           get {
             const string __id = "getInstance.()Lio/brasalix/ui/paybutton/controller/StatefulReadCardProcessProxy;";
             try {
-                global::Java.Interop.JniObjectReference native__z = _members.StaticMethods.InvokeObjectMethod (__id, null);
-                return global::Java.Lang.Object.GetObject<global::IO.Brasalix.UI.Paybutton.Controller.StatefulReadCardProcessProxy> (native__z.Handle, JniHandleOwnership.TransferLocalRef);
+                var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+                return global::Java.Lang.Object.GetObject<global::IO.Brasalix.UI.Paybutton.Controller.StatefulReadCardProcessProxy> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
           }

@@ -40,11 +40,11 @@ namespace IO.Brasalix.Shared.Paymentdetails {
 				return;
 
 			try {
-				JniArgumentValue* __dummyDoNotCheckNameConflicts = stackalloc JniArgumentValue [1];
-				__dummyDoNotCheckNameConflicts[0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __z = _members.InstanceMethods.StartCreateInstance ("(Lio/brasalix/shared/paymentdetails/DefaultPaymentDetails;)V", GetType (), __dummyDoNotCheckNameConflicts);
-				SetHandle (__z.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Lio/brasalix/shared/paymentdetails/DefaultPaymentDetails;)V", this, __dummyDoNotCheckNameConflicts);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args[0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lio/brasalix/shared/paymentdetails/DefaultPaymentDetails;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lio/brasalix/shared/paymentdetails/DefaultPaymentDetails;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 			}
@@ -58,11 +58,11 @@ namespace IO.Brasalix.Shared.Paymentdetails {
 				return;
 
 			try {
-				JniArgumentValue* __dummyDoNotCheckNameConflicts = stackalloc JniArgumentValue [1];
-				__dummyDoNotCheckNameConflicts[0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-				var __z = _members.InstanceMethods.StartCreateInstance ("(Lio/brasalix/paymentdetails/PaymentDetails;)V", GetType (), __dummyDoNotCheckNameConflicts);
-				SetHandle (__z.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Lio/brasalix/paymentdetails/PaymentDetails;)V", this, __dummyDoNotCheckNameConflicts);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args[0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lio/brasalix/paymentdetails/PaymentDetails;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lio/brasalix/paymentdetails/PaymentDetails;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 			}

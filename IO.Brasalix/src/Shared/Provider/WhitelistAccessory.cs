@@ -88,8 +88,8 @@ namespace IO.Brasalix.Shared.Provider
 			[global::Android.Runtime.Register ("values", "()[Lio/brasalix/shared/provider/WhitelistAccessory$EncryptionStatus;", "")]
 			public static unsafe global::IO.Brasalix.Shared.Provider.WhitelistAccessory.EncryptionStatus?[]? Values ()
 			{
-				var __id = _members.StaticMethods.InvokeObjectMethod ("values.()[Lio/brasalix/shared/provider/WhitelistAccessory$EncryptionStatus;", null);
-				return (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.EncryptionStatus[]?) JNIEnv.GetArray (__id.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.EncryptionStatus));
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lio/brasalix/shared/provider/WhitelistAccessory$EncryptionStatus;", null);
+				return (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.EncryptionStatus[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.EncryptionStatus));
 			}
 		}
 
@@ -173,8 +173,8 @@ namespace IO.Brasalix.Shared.Provider
 			[global::Android.Runtime.Register ("values", "()[Lio/brasalix/shared/provider/WhitelistAccessory$RequiredEncryption;", "")]
 			public static unsafe global::IO.Brasalix.Shared.Provider.WhitelistAccessory.RequiredEncryption?[]? Values ()
 			{
-				var __id = _members.StaticMethods.InvokeObjectMethod ("values.()[Lio/brasalix/shared/provider/WhitelistAccessory$RequiredEncryption;", null);
-				return (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.RequiredEncryption[]?) JNIEnv.GetArray (__id.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.RequiredEncryption));
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lio/brasalix/shared/provider/WhitelistAccessory$RequiredEncryption;", null);
+				return (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.RequiredEncryption[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.RequiredEncryption));
 			}
 		}
 
@@ -267,8 +267,8 @@ namespace IO.Brasalix.Shared.Provider
 			[global::Android.Runtime.Register ("values", "()[Lio/brasalix/shared/provider/WhitelistAccessory$UpdateStatus;", "")]
 			public static unsafe global::IO.Brasalix.Shared.Provider.WhitelistAccessory.UpdateStatus?[]? Values ()
 			{
-				var __id = _members.StaticMethods.InvokeObjectMethod ("values.()[Lio/brasalix/shared/provider/WhitelistAccessory$UpdateStatus;", null);
-				return (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.UpdateStatus[]?) JNIEnv.GetArray (__id.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.UpdateStatus));
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lio/brasalix/shared/provider/WhitelistAccessory$UpdateStatus;", null);
+				return (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.UpdateStatus[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::IO.Brasalix.Shared.Provider.WhitelistAccessory.UpdateStatus));
 			}
 		}
 

@@ -229,9 +229,9 @@ namespace IO.Brasalix.Transactionprovider.Processparameters {
 				try {
 					// A single stack slot holds the JNI handle of the BigDecimal argument for this
 					// call.
-					var __p0 = stackalloc JniArgumentValue [1];
-					__p0 [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __p0);
+					var __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<IO.Brasalix.Transactionprovider.Processparameters.TransactionProcessParameters.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// Keeps p0 reachable until the Java call has returned, so the collector cannot

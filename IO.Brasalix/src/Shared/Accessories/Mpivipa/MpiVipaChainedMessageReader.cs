@@ -67,9 +67,9 @@ namespace IO.Brasalix.Shared.Accessories.Mpivipa {
 		{
 			const string __id = "process.(Lio/brasalix/specs/iso7816/IsoBlockFrame;)Lio/brasalix/specs/iso7816/IsoBlockFrame;";
 			try {
-				var __a = stackalloc JniArgumentValue [1];
-				__a [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __a);
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Specs.Iso7816.IsoBlockFrame> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::System.GC.KeepAlive (p0);

@@ -125,11 +125,11 @@ namespace IO.Brasalix.Transactionprovider.Processparameters.Steps {
 			set {
 				const string __id = "setSuggestedAmount.(Ljava/math/BigDecimal;)V";
 				try {
-					var __p0 = stackalloc JniArgumentValue [1];
+					var __args = stackalloc JniArgumentValue [1];
 					// A null value is passed to Java as a null reference; what the step does with
 					// it is left to the Java setter.
-					__p0 [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __p0);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Holds the BigDecimal reachable until setSuggestedAmount returns, so its
 					// handle stays valid during the call.
