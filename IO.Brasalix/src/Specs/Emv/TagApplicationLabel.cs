@@ -135,8 +135,7 @@ namespace IO.Brasalix.Specs.Emv
 		[Register ("MAX_LENGTH")]
 		public static global::System.Int32 MaxLength {
 			get {
-				var g = _members.StaticFields.GetInt32Value ("MAX_LENGTH.I");
-				return g;
+				return _members.StaticFields.GetInt32Value ("MAX_LENGTH.I");
 			}
 			set {
 				// Writes the Java static field itself, so every user of the class in the process
@@ -150,8 +149,7 @@ namespace IO.Brasalix.Specs.Emv
 		[Register ("MIN_LENGTH")]
 		public static global::System.Int32 MinLength {
 			get {
-				var g = _members.StaticFields.GetInt32Value ("MIN_LENGTH.I");
-				return g;
+				return _members.StaticFields.GetInt32Value ("MIN_LENGTH.I");
 			}
 			set {
 				_members.StaticFields.SetValue ("MIN_LENGTH.I", value);

@@ -135,8 +135,7 @@ namespace IO.Brasalix.Specs.Emv
 		public static global::System.Int32 FixedLength {
 			get {
 				// Read fresh from Java each time. The ".I" suffix marks an int field.
-				var g = _members.StaticFields.GetInt32Value ("FIXED_LENGTH.I");
-				return g;
+				return _members.StaticFields.GetInt32Value ("FIXED_LENGTH.I");
 			}
 			set {
 				// Changes the value for the whole process, since it writes the Java static field.

@@ -130,8 +130,7 @@ namespace IO.Brasalix.Specs.Emv
 		public static global::System.Int32 FixedLength {
 			get {
 				// Read through JNI on every access; nothing is cached on the managed side.
-				var g = _members.StaticFields.GetInt32Value ("FIXED_LENGTH.I");
-				return g;
+				return _members.StaticFields.GetInt32Value ("FIXED_LENGTH.I");
 			}
 			set {
 				// Sets the Java static field, changing it for every user of the class in the

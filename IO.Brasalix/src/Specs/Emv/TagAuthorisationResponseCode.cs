@@ -139,8 +139,7 @@ namespace IO.Brasalix.Specs.Emv
 		public static global::System.Int32 FixedLength {
 			get {
 				// Each access reads the int field from Java anew.
-				var g = _members.StaticFields.GetInt32Value ("FIXED_LENGTH.I");
-				return g;
+				return _members.StaticFields.GetInt32Value ("FIXED_LENGTH.I");
 			}
 			set {
 				// Writing changes the Java static field for every user of the class in the

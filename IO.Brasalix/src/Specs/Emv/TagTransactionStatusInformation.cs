@@ -2,8 +2,7 @@
  * Managed binding for the Java EMV transaction status information tag, a binary-mapped TLV with a
  * fixed length. Static properties pass through to the Java FIXED_LENGTH and TAG_BYTES fields, and
  * Description forwards to the Java getter. The Create and Wrap factories return managed wrappers
- * for Java instances. Create differs from the other factories in this namespace: it copies a
- * managed byte array into Java and then copies it back.
+ * for Java instances. Create copies a managed byte array into Java and then copies it back.
  */
 using System;
 using System.Collections.Generic;
