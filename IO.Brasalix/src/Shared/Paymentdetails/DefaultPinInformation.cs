@@ -103,7 +103,7 @@ public class DefaultPinInformation : global::Java.Lang.Object, global::IO.Brasal
 	{
 		try {
 			var __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue ((((object) p0) == null) ? IntPtr.Zero : ((global::Java.Lang.Object) ((global::Java.Lang.Object) p0)).Handle);
+			__args [0] = new JniArgumentValue ((((object) p0) == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JniArgumentValue (p1);
 			__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("constructPINEntryText.(Lio/brasalix/paymentdetails/PinInformation;ILjava/util/Locale;)[Ljava/lang/String;", __args);

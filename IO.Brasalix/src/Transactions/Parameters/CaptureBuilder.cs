@@ -92,8 +92,8 @@ namespace IO.Brasalix.Transactions.Parameters
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null argument is passed as a zero handle, so the Java method receives null
 				// instead of the call failing here.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue (((global::Java.Lang.Object) p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				// The method is looked up by name plus JNI signature, and virtual dispatch lets a
 				// Java subclass override run.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("amountAndCurrency.(Ljava/math/BigDecimal;Lio/brasalix/transactions/Currency;)Lio/brasalix/transactions/parameters/CaptureBuilder;", this, __args);
