@@ -210,7 +210,7 @@ namespace IO.Brasalix.Transactionprovider {
 			get {
 				if (id_getDetails == IntPtr.Zero)
 					id_getDetails = JNIEnv.GetMethodID (class_ref, "getDetails", "()Lio/brasalix/transactionprovider/TransactionProcessDetails;");
-				// Returns a wrapper over the Java status-details object. The local reference from
+				// Returns a wrapper over the Java transaction-process details object. The local reference from
 				// the call passes to that wrapper.
 				return global::Java.Lang.Object.GetObject<global::IO.Brasalix.Transactionprovider.ITransactionProcessDetails> (JNIEnv.CallObjectMethod (Handle, id_getDetails), JniHandleOwnership.TransferLocalRef);
 			}
