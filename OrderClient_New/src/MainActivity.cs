@@ -48,13 +48,11 @@ namespace OrderClient_New
 
         public class OnGlobalLayoutListener : Java.Lang.Object, ViewTreeObserver.IOnGlobalLayoutListener
         {
-            private int mScreenheight;
             private View mDecorView;
 
-            public OnGlobalLayoutListener(int screenHeight, View decorView)
+            public OnGlobalLayoutListener(View decorView)
                 : base()
             {
-                mScreenheight = screenHeight;
                 mDecorView = decorView;
             }
 
@@ -142,9 +140,8 @@ namespace OrderClient_New
             SetContentView(Resource.Layout.activity_main);
 
             var content = FindViewById<FrameLayout>(Resource.Id.content_frame);
-            var mScreenheight = content.Height;
             var mDecorView = Window.DecorView;
-            content.ViewTreeObserver.AddOnGlobalLayoutListener(new OnGlobalLayoutListener(mScreenheight, mDecorView));
+            content.ViewTreeObserver.AddOnGlobalLayoutListener(new OnGlobalLayoutListener(mDecorView));
 
 
             int xres;
